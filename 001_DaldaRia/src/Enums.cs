@@ -1,0 +1,25 @@
+using System;
+
+namespace DaldaRia
+{
+    /// <summary>
+    /// Each member shares its name with a bitmap resource.
+    /// </summary>
+    public enum InformationBoxIcons:int
+    {
+        BlueFlag=0,
+        Exclamation=1,
+        Info=2,
+        InternetNotConnect=3,
+        NoAccess=4,
+        Question=5,
+        Radioactive=6,
+        Search=7
+    }
+    public enum Mask:int
+    {
+        none=0,
+        Decimal=1,
+        Hex=2
+    }
+}
