@@ -414,7 +414,7 @@ namespace MelbeZo
         {
             try
             {
-                Help FormHelp = new Help(myParent.MyParent, @"\clone_oblaria.htm");
+                Help FormHelp = new Help(myParent.MyParent, myParent.MyParent.HelpFolder + @"\clone_oblaria.htm");
                 FormHelp.Show();
             }
             catch(Exception ex)
@@ -432,7 +432,7 @@ namespace MelbeZo
         /// as well.  This is because WinForms forms are not 100% serilizable.
         /// Lastly it will try to catch any errors and log them.
         /// </summary>
-        private void PopulateWrapper()
+        public void PopulateWrapper()
         {
             try
             {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.GZip;
-using Rugid.Updater;
 
 
 

@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using NDS.Rugid;
 using DaldaRia;
 using log4net;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
-using Rugid;
 
 namespace MelbeZo
 {
@@ -463,7 +462,7 @@ namespace MelbeZo
 		{
 			try
 			{
-				this.pollRate = Convert.ToInt16(this.tbPollRate.ToString());
+				this.pollRate = Convert.ToInt16(this.tbPollRate.Text);
 			}
 			catch(Exception ex)
 			{

@@ -223,7 +223,9 @@ namespace MelbeZo
                     systemWindow.MdiParent = this;
                     systemWindow.Show();
                     // Fields are populated only after the window has been parented and shown.
-                    systemWindow.CurrentOblaria.PopulateFields();
+                    // A system saved before any node was added has no node to show.
+                    if (systemWindow.CurrentOblaria != null)
+                        systemWindow.CurrentOblaria.PopulateFields();
 
                     // Only files that opened successfully are added to the recent list.
                     AddToRecents(FilePath);
@@ -625,7 +627,7 @@ namespace MelbeZo
                 // live values. The coordinator and every other device are marked "na". When it is
                 // the coordinator, RTDConnectedOblaria is left as it was, which is null after a full
                 // stop.
-                if (queryRTD.ThisNodeType != NodeType.Coordinator)  
+                if (queryRTD.ThisNodeType != nodeType.Coordinator)  
                 {
                     currentSystem.btnSendDynamic.Enabled = false;
                     for (int i = 0; i < currentSystem.SW.Coordinator.RTDValue.Count; i++)

@@ -749,6 +749,7 @@ namespace MelbeZo
             this.cbShowAlias.Name = "cbShowAlias";
             this.superTooltip1.SetSuperTooltip(this.cbShowAlias, new DevComponents.DotNetBar.SuperTooltipInfo("Show Alias", "", "Show/Hide \'Alias\' column", null, null, DevComponents.DotNetBar.eTooltipColor.Lemon));
             this.cbShowAlias.Text = "Show Alias";
+            this.cbShowAlias.CheckedChanged += new DevComponents.DotNetBar.CheckBoxChangeEventHandler(this.cbShowAlias_CheckedChanged);
             // cbShowMAC
             this.cbShowMAC.Checked = true;
             this.cbShowMAC.CheckState = System.Windows.Forms.CheckState.Checked;

@@ -60,7 +60,7 @@ namespace MelbeZo
         private System.Windows.Forms.SaveFileDialog saveFileDialog2;
         public DevComponents.DotNetBar.ButtonItem btnSave2;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
-        public DevComponents.DotNetBar.ButtonItem btnLinkTalvenix;
+        public DevComponents.DotNetBar.ButtonItem btnLinkRugid;
         public DevComponents.DotNetBar.ItemContainer systemContainer;
         public DevComponents.DotNetBar.RibbonBar rBarSystem;
         public DevComponents.DotNetBar.RibbonPanel ribbonPanel1;

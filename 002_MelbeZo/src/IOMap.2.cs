@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 
 using DevComponents.DotNetBar;
-using ACCmdLists;
 using DaldaRia;
 using DevComponents.DotNetBar.Controls;
 using ICSharpCode.SharpZipLib.Core;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using log4net;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 
 
 

@@ -3,10 +3,7 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using System.IO.Ports;
-using RugDesignSW;
-using RugDesignSW.Components;
 
 #endregion Using Directives
 

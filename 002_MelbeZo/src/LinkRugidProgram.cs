@@ -206,7 +206,7 @@ namespace MelbeZo
         {
             try
             {
-                Help help = new Help(myParent.MyParent, "\\link_rugid_program.htm");
+                Help help = new Help(myParent.MyParent, myParent.MyParent.HelpFolder + "\\link_rugid_program.htm");
                 help.Show();
             }
             catch (Exception ex)

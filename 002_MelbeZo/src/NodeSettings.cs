@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Talvenix.OSA.OSAStructures;
-using Talvenix.Utilities;
 
 namespace MelbeZo
 {
@@ -221,7 +219,7 @@ namespace MelbeZo
     {
       try
       {
-        Help help = new Help(myParent, @"\node_settings.htm");
+        Help help = new Help(myParent, myParent.HelpFolder + @"\node_settings.htm");
         help.Show();
       }
       catch (Exception ex)

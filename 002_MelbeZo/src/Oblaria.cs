@@ -168,6 +168,8 @@ namespace MelbeZo
 		bool hasModbusRegisters = false;
 		private string serialDevice;
 		private Color serialDeviceColor = cleanColor;
+		// Settings of the Sontek Argonaut SL serial device, made when that device is first set up.
+		private Device_SontekArgonautSLWrapper sontekWrapper;
 
 		//Back audit
 		private bool reportRSSI = true;
@@ -1826,6 +1828,12 @@ namespace MelbeZo
 		{
 			get { return serialDeviceColor; }
 			set { serialDeviceColor = value; }
+		}
+
+		public Device_SontekArgonautSLWrapper SontekWrapper
+		{
+			get { return sontekWrapper; }
+			set { sontekWrapper = value; }
 		}
 
 		public bool ReportRSSI
@@ -5728,6 +5736,16 @@ namespace MelbeZo
 				catch
 				{ serialDevice = null;  }
 
+				// Older projects have no Sontek settings; the wrapper is then made when the device is set up.
+				try
+				{
+					sontekWrapper = (Device_SontekArgonautSLWrapper)info.GetValue("sontekWrapper", typeof(Device_SontekArgonautSLWrapper));
+					if (sontekWrapper != null)
+						sontekWrapper.MyParent = this;
+				}
+				catch
+				{ sontekWrapper = null; }
+
 				//Modbus base settings - older projects may not contain these
 				try
 				{
@@ -5950,6 +5968,7 @@ namespace MelbeZo
 				info.AddValue("mapCoordDO", mapCoordDO);
 				// serialDevice may be null here. Null is stored as is.
 				info.AddValue("serialDevice", serialDevice);
+				info.AddValue("sontekWrapper", sontekWrapper);
 
 				//Modbus
 				info.AddValue("modbusSerial", modbusSerial);

@@ -8,12 +8,9 @@ using System.Drawing;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
-using NDS.Rugid;
 using DaldaRia;
-using DevComponents.AdvTree;
 using DevComponents.Editors;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Schedule;
 using log4net;
 
 namespace MelbeZo

@@ -19,7 +19,7 @@ namespace MelbeZo
 
     public enum channelReportType
     {
-        Float = 0,
+        FP4_Byte = 0,
         Integer = 1
     }
 
@@ -56,7 +56,8 @@ namespace MelbeZo
     {
         Coordinator = 0,
         Router = 1,
-        Endnode = 2
+        Endnode = 2,
+        CoordinatorExtNet = 3
     }
 
     public struct rugidString

@@ -22,14 +22,33 @@ namespace DevComponents.DotNetBar
 		{
 			string text = Header ?? "";
 			foreach (string part in new[] { Body, Footer })
-				if (!string.IsNullOrEmpty(part)) text += (text.Length > 0 ? "\n" : "") + part;
+				if (!string.IsNullOrEmpty(part)) text += (text.Length > 0 ? "\n" : "") + Wrap(Markup.Plain(part));
 			return Markup.Plain(text);
+		}
+
+		// A ToolTip does not wrap; long bodies are broken at spaces.
+		static string Wrap(string text)
+		{
+			System.Text.StringBuilder result = new System.Text.StringBuilder();
+			int lineLength = 0;
+			foreach (string word in text.Replace("\r\n", "\n").Split(' '))
+			{
+				if (lineLength > 0 && lineLength + word.Length > 70) { result.Append('\n'); lineLength = 0; }
+				else if (result.Length > 0) { result.Append(' '); lineLength++; }
+				result.Append(word);
+				int newline = word.LastIndexOf('\n');
+				lineLength = newline >= 0 ? word.Length - newline - 1 : lineLength + word.Length;
+			}
+			return result.ToString();
 		}
 	}
 
 	// A ToolTip whose Enabled switches all its tips on or off (the "Show Tool Tips" option).
 	public class SuperTooltip : ToolTip
 	{
+		// Mono shows a tip only for controls of the active form; MDI children's controls never qualify.
+		public SuperTooltip() { ShowAlways = true; }
+
 		public bool Enabled { get { return Active; } set { Active = value; } }
 		public string LicenseKey { get; set; }
 		public SuperTooltipInfo DefaultTooltipSettings { get; set; }

@@ -133,6 +133,8 @@ namespace DevComponents.DotNetBar.Controls
 	{
 		bool captionReserved;
 
+		public GroupPanel() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
+
 		public Color CanvasColor { get; set; }
 		public eDotNetBarStyle ColorSchemeStyle { get; set; }
 		public ElementStyle Style { get; } = new ElementStyle();
@@ -205,7 +207,7 @@ namespace DevComponents.DotNetBar.Controls
 	{
 		bool verticalLine;
 
-		public Line() { SetStyle(ControlStyles.ResizeRedraw, true); }
+		public Line() { SetStyle(ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true); }
 
 		public bool VerticalLine { get { return verticalLine; } set { verticalLine = value; Invalidate(); } }
 

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace DevComponents.DotNetBar
 {
 	public enum eBarType { Toolbar, StatusBar }
-	[System.Flags] public enum eBorderSide { None = 0, Left = 1, Right = 2, Top = 4, Bottom = 8 }
+	[System.Flags] public enum eBorderSide { None = 0, Left = 1, Right = 2, Bottom = 4 }
 	public enum eBorderType { None, SingleLine }
 	public enum eButtonColor { Default, BlueOrb, Office2007WithBackground, OrangeWithBackground }
 	public enum eButtonStyle { Default, ImageAndText }

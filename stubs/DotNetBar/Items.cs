@@ -116,9 +116,9 @@ namespace DevComponents.DotNetBar
 
 		internal override Control CreateView()
 		{
-			Button b = new Button { FlatStyle = FlatStyle.Flat, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Margin = new Padding(1) };
+			ItemButton b = new ItemButton { FlatStyle = FlatStyle.Flat, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Margin = new Padding(1) };
 			b.FlatAppearance.BorderSize = 0;
-			b.Click += delegate { OnViewClick(b); };
+			b.Click += delegate { OnViewClick(b); b.ClearHot(); };
 			return b;
 		}
 
@@ -132,6 +132,15 @@ namespace DevComponents.DotNetBar
 			b.TextImageRelation = imagePosition == eImagePosition.Top ? TextImageRelation.ImageAboveText : TextImageRelation.ImageBeforeText;
 			// Image-only items whose image is missing still need something to click.
 			if (b.Text.Length == 0 && image == null) b.Text = Tooltip ?? Name ?? "";
+		}
+	}
+
+	// Flat button that drops its hover look when the mouse left during a modal dialog (Mono then sends no MouseLeave).
+	sealed class ItemButton : Button
+	{
+		internal void ClearHot()
+		{
+			if (!IsDisposed && !ClientRectangle.Contains(PointToClient(Cursor.Position))) OnMouseLeave(EventArgs.Empty);
 		}
 	}
 

@@ -64,6 +64,7 @@ namespace DevComponents.DotNetBar
 			QuickToolbarItems.CopyTo(all, 0);
 			Items.CopyTo(all, QuickToolbarItems.Count);
 			BaseItem.Fill(header, all);
+			foreach (Control view in header.Controls) view.Anchor = AnchorStyles.Top | AnchorStyles.Left;   // tabs hang from the top edge
 			foreach (BaseItem item in Items)
 			{
 				RibbonTabItem tab = item as RibbonTabItem;

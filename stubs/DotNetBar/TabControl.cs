@@ -73,7 +73,6 @@ namespace DevComponents.DotNetBar
 		public TabItem SelectedTab
 		{
 			get { return selectedTabIndex >= 0 && selectedTabIndex < Tabs.Count ? Tabs[selectedTabIndex] : null; }
-			set { SelectedTabIndex = Tabs.IndexOf(value); }
 		}
 
 		// The panels dock below the tab strip.
