@@ -159,9 +159,10 @@ namespace DaldaRia {
             if (this.checkBox1.Visible == true && checkBox1.Checked == true) {
                 result = true;
             }
-            // Disposing ends the modal loop, so ShowDialog returns and the caller reads result. It
-            // disposes the static instance, not this.
-            newInformationBox.Dispose();
+            // Closing ends the modal loop, so ShowDialog returns and the caller reads result. It
+            // closes the static instance, not this. Disposing it instead ended the loop under Mono
+            // but left the other windows disabled.
+            newInformationBox.Close();
         }
 
         /// <summary>

@@ -517,6 +517,7 @@ namespace MelbeZo
                 cww.HasModbusRegisters = myParent.CurrentOblaria.HasModbusRegisters;
 
                 cww.SerialDevice = myParent.CurrentOblaria.SerialDevice;
+                cww.SontekWrapper = myParent.CurrentOblaria.SontekWrapper;
 
                 cww.ReportRSSI = myParent.CurrentOblaria.ReportRSSI;
                 cww.DynamicAdjustSampleRate = myParent.CurrentOblaria.DynamicAdjustSampleRate;

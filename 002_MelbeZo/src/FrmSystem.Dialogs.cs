@@ -283,8 +283,7 @@ namespace MelbeZo
 					currentOblaria.SontekWrapper = new Device_SontekArgonautSLWrapper(currentOblaria);
 				}
 				Device_SontekArgonautSLWrapper wrapper = currentOblaria.SontekWrapper;
-				// A loaded wrapper has no parent, and a clear flag shows whether this OK changed anything
-				wrapper.MyParent = currentOblaria;
+				// A clear flag shows whether this OK changed anything
 				wrapper.IsDirty = false;
 
 				Device_SontekArgonautSL device = new Device_SontekArgonautSL(wrapper, superTooltip1.Enabled);

@@ -292,10 +292,13 @@ namespace MelbeZo
             catch (WebException ex) 
             {
                 string error = ex.ToString();
-                if (ex.Message.Contains("could not be resolved"))
-                { log.Error("DownloadFromWeb, WebException - Not Resolved: " + ex.ToString()); myParent.NoInternetConnection.ShowInformationBox(); }
+                // Mono reports a failed name lookup through the status, not through this text. The
+                // boxes are shown on the window's thread: under Mono a dialog shown from this worker
+                // thread leaves the main window disabled.
+                if (ex.Message.Contains("could not be resolved") || ex.Status == WebExceptionStatus.NameResolutionFailure)
+                { log.Error("DownloadFromWeb, WebException - Not Resolved: " + ex.ToString()); myParent.Invoke(new MethodInvoker(delegate { myParent.NoInternetConnection.ShowInformationBox(); })); }
                 else if (error.Contains(@"Access to the path 'Global\.net clr networking' is denied"))
-                { log.Error("DownloadFromWeb, WebException - Access denied: " + ex.ToString()); myParent.HelpDenied.ShowInformationBox(); }
+                { log.Error("DownloadFromWeb, WebException - Access denied: " + ex.ToString()); myParent.Invoke(new MethodInvoker(delegate { myParent.HelpDenied.ShowInformationBox(); })); }
                 else
                     log.Error("DownloadFromWeb, WebException: " + ex.ToString()); 
                 return false; 

@@ -30,14 +30,16 @@ build() {
 }
 
 stop_one() {
-	local pidfile=$1 pid
+	local pidfile=$1 pid link
 	pid=$(cat "$pidfile")
-	if grep -q socat "/proc/$pid/cmdline" 2>/dev/null; then
+	link=$(cat "${pidfile%.pid}.link" 2>/dev/null || true)
+	# Only our socat: the pid may have gone to another process since.
+	if grep -q "link=$link" "/proc/$pid/cmdline" 2>/dev/null; then
 		kill "$pid"
 		for _ in $(seq 50); do [ -d "/proc/$pid" ] || break; sleep 0.1; done
 	fi
-	local link; link=$(cat "${pidfile%.pid}.link" 2>/dev/null || true)
-	[ -n "$link" ] && [ -L "$link" ] && rm -f "$link"
+	# socat removes its link; one left dangling by a killed socat goes here.
+	[ -n "$link" ] && [ -L "$link" ] && [ ! -e "$link" ] && rm -f "$link"
 	rm -f "$pidfile" "${pidfile%.pid}.link"
 	echo "stopped ${link:-$pidfile}"
 }
