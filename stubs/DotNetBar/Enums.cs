@@ -133,8 +133,3 @@ namespace DevComponents.DotNetBar.Metro.ColorTables
 	}
 }
 
-// Namespaces the files only import; each needs a type to exist.
-namespace DevComponents.AdvTree { internal static class NamespacePlaceholder { } }
-namespace DevComponents.DotNetBar.SuperGrid { internal static class NamespacePlaceholder { } }
-namespace DevComponents.DotNetBar.Schedule { internal static class NamespacePlaceholder { } }
-namespace DevComponents.DotNetBar.Rendering { internal static class NamespacePlaceholder { } }
