@@ -303,25 +303,16 @@ namespace MelbeZo
 		}
 
 		/// <summary>
-		/// Adds a node through AddOblaria and returns it, or null when none was added
-		/// (AddOblaria refuses a full system).
+		/// Adds a node through AddOblaria and returns it (AddOblaria selects it), or null when
+		/// none was added (AddOblaria refuses a full system).
 		/// </summary>
 		private Oblaria AddNode(nodeType type)
 		{
 			try
 			{
-				Oblaria coordinator = SW.Coordinator;
-				int count = SW.OblariaCollection.Count;
+				int count = NodeTotal();
 				AddOblaria(type);
-				if (SW.Coordinator != coordinator)
-				{
-					return SW.Coordinator;
-				}
-				if (SW.OblariaCollection.Count > count)
-				{
-					return SW.OblariaCollection[SW.OblariaCollection.Count - 1];
-				}
-				return null;
+				return NodeTotal() > count ? currentOblaria : null;
 			}
 			catch (Exception ex)
 			{

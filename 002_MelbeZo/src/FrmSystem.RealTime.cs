@@ -222,16 +222,34 @@ namespace MelbeZo
 
 		public byte[] CopyByteListToByteArray(List<byte> list)
 		{
-			return list.ToArray();
+			try
+			{
+				return list.ToArray();
+			}
+			catch (Exception ex)
+			{
+				ExceptionHappened = true;
+				log.Error("CopyByteListToByteArray: " + ex.ToString());
+				return null;
+			}
 		}
 
 		/// <summary>Upper-case hex of list[start..end], both inclusive, in the format of Oblaria.MAC.</summary>
 		public string ByteListToString(List<byte> list, int start, int end)
 		{
-			StringBuilder text = new StringBuilder();
-			for (int i = start; i <= end; i++)
-				text.Append(list[i].ToString("X2"));
-			return text.ToString();
+			try
+			{
+				StringBuilder text = new StringBuilder();
+				for (int i = start; i <= end; i++)
+					text.Append(list[i].ToString("X2"));
+				return text.ToString();
+			}
+			catch (Exception ex)
+			{
+				ExceptionHappened = true;
+				log.Error("ByteListToString: " + ex.ToString());
+				return "";
+			}
 		}
 
 		private void timerPoll_Tick(object sender, EventArgs e)

@@ -553,17 +553,25 @@ namespace MelbeZo
 
 		private void SetTitle(string title)
 		{
-			if (Text == title)
+			try
 			{
-				return;
+				if (Text == title)
+				{
+					return;
+				}
+				Text = title;
+				// Mono repaints an MDI child's caption only when its frame changes, not on a new Text.
+				if (IsMdiChild && IsHandleCreated && WindowState == FormWindowState.Normal)
+				{
+					System.Drawing.Size size = Size;
+					Size = new System.Drawing.Size(size.Width + 1, size.Height);
+					Size = size;
+				}
 			}
-			Text = title;
-			// Mono repaints an MDI child's caption only when its frame changes, not on a new Text.
-			if (IsMdiChild && IsHandleCreated && WindowState == FormWindowState.Normal)
+			catch (Exception ex)
 			{
-				System.Drawing.Size size = Size;
-				Size = new System.Drawing.Size(size.Width + 1, size.Height);
-				Size = size;
+				myParent.ExceptionHappened = true;
+				log.Error("SetTitle: " + ex.ToString());
 			}
 		}
 
@@ -591,18 +599,27 @@ namespace MelbeZo
 		/// </summary>
 		private Oblaria FindOblaria(ListViewItem item)
 		{
-			if (sw.Coordinator != null && sw.Coordinator.ListParent == item)
+			try
 			{
-				return sw.Coordinator;
-			}
-			foreach (Oblaria oblaria in sw.OblariaCollection)
-			{
-				if (oblaria.ListParent == item)
+				if (sw.Coordinator != null && sw.Coordinator.ListParent == item)
 				{
-					return oblaria;
+					return sw.Coordinator;
 				}
+				foreach (Oblaria oblaria in sw.OblariaCollection)
+				{
+					if (oblaria.ListParent == item)
+					{
+						return oblaria;
+					}
+				}
+				return null;
 			}
-			return null;
+			catch (Exception ex)
+			{
+				myParent.ExceptionHappened = true;
+				log.Error("FindOblaria: " + ex.ToString());
+				return null;
+			}
 		}
 
 		/// <summary>
@@ -610,56 +627,80 @@ namespace MelbeZo
 		/// </summary>
 		private void SelectOblaria(Oblaria oblaria)
 		{
-			oblaria.ListParent.Selected = true;
-			oblaria.ListParent.EnsureVisible();
-			// The row selection may already have done this through SelectedIndexChanged.
-			if (currentOblaria != oblaria)
+			try
 			{
-				currentOblaria = oblaria;
-				oblaria.PopulateFields();
+				oblaria.ListParent.Selected = true;
+				oblaria.ListParent.EnsureVisible();
+				// The row selection may already have done this through SelectedIndexChanged.
+				if (currentOblaria != oblaria)
+				{
+					currentOblaria = oblaria;
+					oblaria.PopulateFields();
+				}
+			}
+			catch (Exception ex)
+			{
+				myParent.ExceptionHappened = true;
+				log.Error("SelectOblaria: " + ex.ToString());
 			}
 		}
 
 		private void RenumberRows()
 		{
-			for (int i = 0; i < listViewOblaria.Items.Count; i++)
+			try
 			{
-				listViewOblaria.Items[i].Text = (i + 1).ToString();
+				for (int i = 0; i < listViewOblaria.Items.Count; i++)
+				{
+					listViewOblaria.Items[i].Text = (i + 1).ToString();
+				}
+			}
+			catch (Exception ex)
+			{
+				myParent.ExceptionHappened = true;
+				log.Error("RenumberRows: " + ex.ToString());
 			}
 		}
 
 		private void SortOblariaList(int member, SortOrder order)
 		{
-			List<Oblaria> before = new List<Oblaria>(sw.OblariaCollection);
+			try
+			{
+				List<Oblaria> before = new List<Oblaria>(sw.OblariaCollection);
 
-			// The sorter compares every pair as equal with SortOrder.None, so an order is always given.
-			OblariaListSorter sorter = new OblariaListSorter(this);
-			sorter.SortMember = member;
-			sorter.Order = order;
-			sw.OblariaCollection.Sort(sorter);
-			lastSortMember = member;
-			lastSortOrder = order;
+				// The sorter compares every pair as equal with SortOrder.None, so an order is always given.
+				OblariaListSorter sorter = new OblariaListSorter(this);
+				sorter.SortMember = member;
+				sorter.Order = order;
+				sw.OblariaCollection.Sort(sorter);
+				lastSortMember = member;
+				lastSortOrder = order;
 
-			listViewOblaria.BeginUpdate();
-			foreach (Oblaria oblaria in before)
-			{
-				listViewOblaria.Items.Remove(oblaria.ListParent);
-			}
-			foreach (Oblaria oblaria in sw.OblariaCollection)
-			{
-				listViewOblaria.Items.Add(oblaria.ListParent);
-			}
-			RenumberRows();
-			listViewOblaria.EndUpdate();
+				listViewOblaria.BeginUpdate();
+				foreach (Oblaria oblaria in before)
+				{
+					listViewOblaria.Items.Remove(oblaria.ListParent);
+				}
+				foreach (Oblaria oblaria in sw.OblariaCollection)
+				{
+					listViewOblaria.Items.Add(oblaria.ListParent);
+				}
+				RenumberRows();
+				listViewOblaria.EndUpdate();
 
-			if (currentOblaria != null)
-			{
-				currentOblaria.ListParent.Selected = true;
+				if (currentOblaria != null)
+				{
+					currentOblaria.ListParent.Selected = true;
+				}
+				// The collection order is saved and sets the register map order.
+				if (!before.SequenceEqual(sw.OblariaCollection))
+				{
+					IsDirty = true;
+				}
 			}
-			// The collection order is saved and sets the register map order.
-			if (!before.SequenceEqual(sw.OblariaCollection))
+			catch (Exception ex)
 			{
-				IsDirty = true;
+				myParent.ExceptionHappened = true;
+				log.Error("SortOblariaList: " + ex.ToString());
 			}
 		}
 
@@ -668,60 +709,76 @@ namespace MelbeZo
 		/// </summary>
 		private void ChangeNodeType(Oblaria oblaria, nodeType newType)
 		{
-			nodeType oldType = oblaria.ThisNodeType;
-			if (oldType == newType)
+			try
 			{
-				return;
-			}
+				nodeType oldType = oblaria.ThisNodeType;
+				if (oldType == newType)
+				{
+					return;
+				}
 
-			if (oldType == nodeType.Endnode)
-			{
-				numEndNodes--;
-			}
-			else if (oldType == nodeType.Router)
-			{
-				numRouters--;
-			}
-			if (newType == nodeType.Endnode)
-			{
-				numEndNodes++;
-			}
-			else if (newType == nodeType.Router)
-			{
-				numRouters++;
-			}
+				if (oldType == nodeType.Endnode)
+				{
+					numEndNodes--;
+				}
+				else if (oldType == nodeType.Router)
+				{
+					numRouters--;
+				}
+				if (newType == nodeType.Endnode)
+				{
+					numEndNodes++;
+				}
+				else if (newType == nodeType.Router)
+				{
+					numRouters++;
+				}
 
-			if (oldType == nodeType.Coordinator)
-			{
-				// Its row stays first, so it becomes the first member of the collection.
-				sw.Coordinator = null;
-				sw.OblariaCollection.Insert(0, oblaria);
-				sw.HasCoord = false;
-			}
-			if (newType == nodeType.Coordinator)
-			{
-				sw.OblariaCollection.Remove(oblaria);
-				sw.Coordinator = oblaria;
-				sw.HasCoord = true;
-				listViewOblaria.Items.Remove(oblaria.ListParent);
-				listViewOblaria.Items.Insert(0, oblaria.ListParent);
-			}
+				if (oldType == nodeType.Coordinator)
+				{
+					// Its row stays first, so it becomes the first member of the collection.
+					sw.Coordinator = null;
+					sw.OblariaCollection.Insert(0, oblaria);
+					sw.HasCoord = false;
+				}
+				if (newType == nodeType.Coordinator)
+				{
+					sw.OblariaCollection.Remove(oblaria);
+					sw.Coordinator = oblaria;
+					sw.HasCoord = true;
+					listViewOblaria.Items.Remove(oblaria.ListParent);
+					listViewOblaria.Items.Insert(0, oblaria.ListParent);
+				}
 
-			oblaria.ThisNodeType = newType;
-			oblaria.ListParent.ImageIndex = ImageIndexOf(newType);
-			RenumberRows();
-			CalculateRouters();
-			NodeCount();
-			oblaria.HandleNodeTypeColor();
-			// Re-runs the type-dependent visibility and the coordinator radio's state.
-			oblaria.PopulateFields();
-			oblaria.ListParent.Selected = true;
+				oblaria.ThisNodeType = newType;
+				oblaria.ListParent.ImageIndex = ImageIndexOf(newType);
+				RenumberRows();
+				CalculateRouters();
+				NodeCount();
+				oblaria.HandleNodeTypeColor();
+				// Re-runs the type-dependent visibility and the coordinator radio's state.
+				oblaria.PopulateFields();
+				oblaria.ListParent.Selected = true;
+			}
+			catch (Exception ex)
+			{
+				myParent.ExceptionHappened = true;
+				log.Error("ChangeNodeType: " + ex.ToString());
+			}
 		}
 
 		private void UpdateRateLabels()
 		{
-			lblReportRateValue.Text = CalculateReportRate(currentOblaria).ToString();
-			lblSampleRateValue.Text = CalculateSampleRate(currentOblaria).ToString();
+			try
+			{
+				lblReportRateValue.Text = CalculateReportRate(currentOblaria).ToString();
+				lblSampleRateValue.Text = CalculateSampleRate(currentOblaria).ToString();
+			}
+			catch (Exception ex)
+			{
+				myParent.ExceptionHappened = true;
+				log.Error("UpdateRateLabels: " + ex.ToString());
+			}
 		}
 
 		/// <summary>
@@ -800,51 +857,67 @@ namespace MelbeZo
 		/// </summary>
 		private void ShowAsActiveSystem()
 		{
-			// Mono does not always raise Deactivate on the window left behind, so the other
-			// systems' bars are taken out here.
-			foreach (Form f in myParent.MdiChildren)
+			try
 			{
-				FrmSystem other = f as FrmSystem;
-				if (other != null && other != this)
+				// Mono does not always raise Deactivate on the window left behind, so the other
+				// systems' bars are taken out here.
+				foreach (Form f in myParent.MdiChildren)
 				{
-					other.TakeBackOblariaBar();
+					FrmSystem other = f as FrmSystem;
+					if (other != null && other != this)
+					{
+						other.TakeBackOblariaBar();
+					}
 				}
-			}
 
-			// The node bar sits in the System tab right of rBarSystem. Docking runs from the last
-			// control to the first, so index 0 docks after rBarSystem.
-			if (rBarOblaria.Parent != myParent.ribbonPanel1)
+				// The node bar sits in the System tab right of rBarSystem. Docking runs from the last
+				// control to the first, so index 0 docks after rBarSystem.
+				if (rBarOblaria.Parent != myParent.ribbonPanel1)
+				{
+					myParent.ribbonPanel1.Controls.Add(rBarOblaria);
+					myParent.ribbonPanel1.Controls.SetChildIndex(rBarOblaria, 0);
+					rBarOblaria.Visible = true;
+					myParent.RibbonBarMerged = true;
+					myParent.ribbonPanel1.PerformLayout();
+				}
+
+				SetRibbonState(true);
+
+				// The status bar is shared by all systems.
+				NodeCount();
+				CalculateRouters();
+				sw.HasCoord = sw.HasCoord;
+				sw.Locked = sw.Locked;
+				if (fileName != "")
+				{
+					sw.Version_Gui = sw.Version_Gui;
+				}
+				myParent.lblStatusBarVersion.Visible = fileName != "";
+			}
+			catch (Exception ex)
 			{
-				myParent.ribbonPanel1.Controls.Add(rBarOblaria);
-				myParent.ribbonPanel1.Controls.SetChildIndex(rBarOblaria, 0);
-				rBarOblaria.Visible = true;
-				myParent.RibbonBarMerged = true;
-				myParent.ribbonPanel1.PerformLayout();
+				myParent.ExceptionHappened = true;
+				log.Error("ShowAsActiveSystem: " + ex.ToString());
 			}
-
-			SetRibbonState(true);
-
-			// The status bar is shared by all systems.
-			NodeCount();
-			CalculateRouters();
-			sw.HasCoord = sw.HasCoord;
-			sw.Locked = sw.Locked;
-			if (fileName != "")
-			{
-				sw.Version_Gui = sw.Version_Gui;
-			}
-			myParent.lblStatusBarVersion.Visible = fileName != "";
 		}
 
 		private void TakeBackOblariaBar()
 		{
-			if (rBarOblaria.Parent == myParent.ribbonPanel1)
+			try
 			{
-				rBarOblaria.Visible = false;
-				myParent.ribbonPanel1.Controls.Remove(rBarOblaria);
-				Controls.Add(rBarOblaria);
-				myParent.RibbonBarMerged = false;
-				myParent.ribbonPanel1.PerformLayout();
+				if (rBarOblaria.Parent == myParent.ribbonPanel1)
+				{
+					rBarOblaria.Visible = false;
+					myParent.ribbonPanel1.Controls.Remove(rBarOblaria);
+					Controls.Add(rBarOblaria);
+					myParent.RibbonBarMerged = false;
+					myParent.ribbonPanel1.PerformLayout();
+				}
+			}
+			catch (Exception ex)
+			{
+				myParent.ExceptionHappened = true;
+				log.Error("TakeBackOblariaBar: " + ex.ToString());
 			}
 		}
 
@@ -854,50 +927,58 @@ namespace MelbeZo
 		/// </summary>
 		private void SetRibbonState(bool open)
 		{
-			myParent.btnAddOblaria.Visible = open;
-			myParent.btnAddOblaria.Enabled = open && NodeTotal() < MAX_NUM_OBLARIA;
-			myParent.btnSave.Enabled = open;
-			myParent.btnSave2.Enabled = open;
-			myParent.btnSaveAs.Enabled = open;
-			myParent.btnSaveAsCopy.Enabled = open;
-			myParent.btnClose.Enabled = open;
-
-			myParent.systemContainer.Visible = open;
-			myParent.btnLinkRugid.Visible = open;
-			myParent.btnLinkRugid.Enabled = open;
-			myParent.btnNetworkSettings.Enabled = open;
-			myParent.btnNodeSettings.Enabled = open;
-			myParent.systemContainer2.Visible = open;
-			myParent.btnRegisterMap.Enabled = open;
-			myParent.btnDocument.Enabled = open;
-			myParent.btnIOMapping.Enabled = open;
-
-			// View tab
-			myParent.btnCascade.Enabled = open;
-			myParent.btnTileVertical.Enabled = open;
-			myParent.btnTileHorizontal.Enabled = open;
-			myParent.btnArrangeIcons.Enabled = open;
-			myParent.btnMinimizeAll.Enabled = open;
-			myParent.btnCloseAll.Enabled = open;
-			myParent.cbShowAlias.Enabled = open;
-			myParent.btnSortAlphabet.Enabled = open;
-			myParent.btnSortNum.Enabled = open && myParent.cbShowMAC.Checked;
-
-			// Real-Time Data tab
-			myParent.rBarData.Enabled = open;
-			myParent.rBarRTDLogging.Enabled = open;
-
-			if (!open)
+			try
 			{
-				myParent.lblStatusBarRouter.Visible = false;
-				myParent.lblStatusBarCoordinator.Visible = false;
-				myParent.lblStatusBarVersion.Visible = false;
-				myParent.lblLocked.Visible = false;
-				myParent.lblStatusBarNumEndNodes.Text = "End Nodes: ";
-				myParent.lblStatusBarNumRouters.Text = "Routers: ";
+				myParent.btnAddOblaria.Visible = open;
+				myParent.btnAddOblaria.Enabled = open && NodeTotal() < MAX_NUM_OBLARIA;
+				myParent.btnSave.Enabled = open;
+				myParent.btnSave2.Enabled = open;
+				myParent.btnSaveAs.Enabled = open;
+				myParent.btnSaveAsCopy.Enabled = open;
+				myParent.btnClose.Enabled = open;
+
+				myParent.systemContainer.Visible = open;
+				myParent.btnLinkRugid.Visible = open;
+				myParent.btnLinkRugid.Enabled = open;
+				myParent.btnNetworkSettings.Enabled = open;
+				myParent.btnNodeSettings.Enabled = open;
+				myParent.systemContainer2.Visible = open;
+				myParent.btnRegisterMap.Enabled = open;
+				myParent.btnDocument.Enabled = open;
+				myParent.btnIOMapping.Enabled = open;
+
+				// View tab
+				myParent.btnCascade.Enabled = open;
+				myParent.btnTileVertical.Enabled = open;
+				myParent.btnTileHorizontal.Enabled = open;
+				myParent.btnArrangeIcons.Enabled = open;
+				myParent.btnMinimizeAll.Enabled = open;
+				myParent.btnCloseAll.Enabled = open;
+				myParent.cbShowAlias.Enabled = open;
+				myParent.btnSortAlphabet.Enabled = open;
+				myParent.btnSortNum.Enabled = open && myParent.cbShowMAC.Checked;
+
+				// Real-Time Data tab
+				myParent.rBarData.Enabled = open;
+				myParent.rBarRTDLogging.Enabled = open;
+
+				if (!open)
+				{
+					myParent.lblStatusBarRouter.Visible = false;
+					myParent.lblStatusBarCoordinator.Visible = false;
+					myParent.lblStatusBarVersion.Visible = false;
+					myParent.lblLocked.Visible = false;
+					myParent.lblStatusBarNumEndNodes.Text = "End Nodes: ";
+					myParent.lblStatusBarNumRouters.Text = "Routers: ";
+				}
+				myParent.rBarSystem.Refresh();
+				myParent.statusBar.RecalcLayout();
 			}
-			myParent.rBarSystem.Refresh();
-			myParent.statusBar.RecalcLayout();
+			catch (Exception ex)
+			{
+				myParent.ExceptionHappened = true;
+				log.Error("SetRibbonState: " + ex.ToString());
+			}
 		}
 
 		#endregion Window and ribbon
@@ -1034,13 +1115,21 @@ namespace MelbeZo
 		/// </summary>
 		private void MacChanged()
 		{
-			if (currentOblaria.AliasSameAsMac)
+			try
 			{
-				currentOblaria.AliasString = currentOblaria.MAC;
-				tbAlias.Text = currentOblaria.MAC;
-				currentOblaria.HandleAliasColor();
+				if (currentOblaria.AliasSameAsMac)
+				{
+					currentOblaria.AliasString = currentOblaria.MAC;
+					tbAlias.Text = currentOblaria.MAC;
+					currentOblaria.HandleAliasColor();
+				}
+				currentOblaria.HandleMACColor();
 			}
-			currentOblaria.HandleMACColor();
+			catch (Exception ex)
+			{
+				myParent.ExceptionHappened = true;
+				log.Error("MacChanged: " + ex.ToString());
+			}
 		}
 
 		private void tbAlias_TextChanged(object sender, EventArgs e)
@@ -1540,9 +1629,17 @@ namespace MelbeZo
 		/// </summary>
 		private void AnalogChannelFollowUp(bool on, ComboBoxEx mult, ChannelSettingsWrapper wrapper, PanelEx low, PanelEx high)
 		{
-			mult.Enabled = on;
-			low.Enabled = on && wrapper.AlarmDynamicLow;
-			high.Enabled = on && wrapper.AlarmDynamicHigh;
+			try
+			{
+				mult.Enabled = on;
+				low.Enabled = on && wrapper.AlarmDynamicLow;
+				high.Enabled = on && wrapper.AlarmDynamicHigh;
+			}
+			catch (Exception ex)
+			{
+				myParent.ExceptionHappened = true;
+				log.Error("AnalogChannelFollowUp: " + ex.ToString());
+			}
 		}
 
 		private void rbReportType_CheckedChanged(object sender, EventArgs e)
@@ -1737,9 +1834,17 @@ namespace MelbeZo
 
 		private void UpdateDOPulseDurationPanel()
 		{
-			// Same condition as PopulateFields and TransmitRegisterCount.
-			panelDOPulseDuration_Dynamic.Enabled = currentOblaria.DODynamicPulseDuration
-				&& (currentOblaria.DO1Pulse || currentOblaria.DO2Pulse || currentOblaria.DO3Pulse || currentOblaria.DO4Pulse);
+			try
+			{
+				// Same condition as PopulateFields and TransmitRegisterCount.
+				panelDOPulseDuration_Dynamic.Enabled = currentOblaria.DODynamicPulseDuration
+					&& (currentOblaria.DO1Pulse || currentOblaria.DO2Pulse || currentOblaria.DO3Pulse || currentOblaria.DO4Pulse);
+			}
+			catch (Exception ex)
+			{
+				myParent.ExceptionHappened = true;
+				log.Error("UpdateDOPulseDurationPanel: " + ex.ToString());
+			}
 		}
 
 		private void inputDOPulseDuration_ValueChanged(object sender, EventArgs e)

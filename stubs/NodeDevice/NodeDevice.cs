@@ -25,7 +25,6 @@ namespace NodeDevice
 		static UInt16[] registers = new UInt16[65536];
 		// Registers whose low nibble (status1 DI1-DI4 bits) counts the reads, so polls change.
 		static List<int> statusRegisters = new List<int> { 0 };
-		static byte[] config = new byte[0];
 		static int readCount;
 
 		static int Main(string[] args)
@@ -163,8 +162,7 @@ namespace NodeDevice
 					return NodeFrames.Build(func, null);
 				}
 				case NodeFrames.FUNC_WRITE_CONFIG:
-					config = payload;
-					Log("config stored, " + config.Length + " bytes: " + ToHex(config, 0, config.Length, " "));
+					Log("config stored, " + payloadLength + " bytes: " + ToHex(payload, 0, payloadLength, " "));
 					return NodeFrames.Build(func, null);
 				case NodeFrames.FUNC_OFF:
 					Log("off command acknowledged");

@@ -65,10 +65,11 @@ namespace MelbeZo.Tests
 			this.device = device;
 		}
 
-		private Communications Connect(FrmSystem system)
+		// Also RealTimeTests' way to the stand-in.
+		internal static Communications Connect(FrmSystem system, string port)
 		{
 			Communications comm = new Communications(system, 4);
-			comm.PortNum = device.Port;
+			comm.PortNum = port;
 			comm.BaudRate = "115200";
 			comm.Parity = "None";
 			comm.StopBits = "One";
@@ -82,7 +83,7 @@ namespace MelbeZo.Tests
 			FrmParent parent = new FrmParent();
 			FrmSystem system = new FrmSystem(parent, false, false);
 			QueryOblaria query = new QueryOblaria(system, false);
-			Communications comm = Connect(system);
+			Communications comm = Connect(system, device.Port);
 
 			Assert.True(query.DetectMAC(comm, false), comm.ErrorMessage);
 			query.Interpret();
@@ -98,7 +99,7 @@ namespace MelbeZo.Tests
 		[Fact]
 		public void UnansweredFrameTimesOut()
 		{
-			Communications comm = Connect(null);
+			Communications comm = Connect(null, device.Port);
 			List<byte> response = new List<byte>();
 			Assert.True(comm.OpenPort());
 

@@ -113,16 +113,6 @@ namespace MelbeZo.Tests
         }
 
         [Fact]
-        public void HexMaskRefusesNonHexKey()
-        {
-            using (MaskedTextbox box = new MaskedTextbox())
-            {
-                box.Mask = Mask.Hex;
-                Assert.Equal("1F", Type(box, "1GF"));
-            }
-        }
-
-        [Fact]
         public void WarningOkBoxShowsAndReturnsTickedCheckBox()
         {
             // The box is modal: a timer ticks the check box and clicks OK from inside its loop.

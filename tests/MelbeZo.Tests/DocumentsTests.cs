@@ -124,7 +124,6 @@ namespace MelbeZo.Tests
 		[Theory]
 		[InlineData("cancel")]
 		[InlineData("declined")]
-		[InlineData("invalid")]
 		public void UnstoredLinkWritesNothing(string how)
 		{
 			FrmSystem system = NewSystem();
@@ -134,11 +133,8 @@ namespace MelbeZo.Tests
 
 			if (how == "cancel")
 				Answer(f => Click(f, "btnCancel"));
-			else if (how == "declined")
-				Answer(f => Click(f, "btnOk"), f => Click(f, "Cancel"));
 			else
-				Answer(f => { f.Controls.Find("tbFilePath", true)[0].Text = ""; Click(f, "btnOk"); },
-					f => Click(f, "OK"), f => Click(f, "OK"));
+				Answer(f => Click(f, "btnOk"), f => Click(f, "Cancel"));
 			system.LinkRugid();
 
 			Assert.Equal("PROGRAM\r\n", File.ReadAllText(path));

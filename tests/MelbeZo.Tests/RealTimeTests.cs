@@ -123,12 +123,7 @@ namespace MelbeZo.Tests
 		// A frame straight to the stand-in, past the program; returns the reply's payload.
 		private List<byte> SendToDevice(byte func, params byte[] payload)
 		{
-			Communications comm = new Communications(system, 4);
-			comm.PortNum = device.Port;
-			comm.BaudRate = "115200";
-			comm.Parity = "None";
-			comm.StopBits = "One";
-			comm.DataBits = "8";
+			Communications comm = CommunicationsTests.Connect(system, device.Port);
 			List<byte> response = new List<byte>();
 			Assert.True(comm.OpenPort(), comm.ErrorMessage);
 			bool ok = comm.WriteData(NodeFrames.Build(func, payload), null, response, 0, NodeFrames.HEADER_LENGTH, false);
