@@ -421,6 +421,8 @@ namespace MelbeZo
             // tbPollRate
             this.tbPollRate.MaxLength = 4;
             this.tbPollRate.Name = "tbPollRate";
+            // The default poll rate; an empty box was saved to app.config.xml and broke its next load.
+            this.tbPollRate.Text = "5";
             this.superTooltip1.SetSuperTooltip(this.tbPollRate, new DevComponents.DotNetBar.SuperTooltipInfo("Poll Rate", "Value in seconds", "The frequency, in seconds, to poll the Coordinator for the network real-time data" +
                         ".", null, null, DevComponents.DotNetBar.eTooltipColor.Lemon));
             this.tbPollRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
