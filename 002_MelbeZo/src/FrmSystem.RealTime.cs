@@ -418,23 +418,11 @@ namespace MelbeZo
 			try
 			{
 				Oblaria node = CurrentOblaria;
-				Cursor = Cursors.WaitCursor;
-				Communications comm = NewCommunications();
-				if (!AttachedNodeIs(node, comm, "Send Remote"))
-				{
-					Cursor = Cursors.Default;
-					return;
-				}
 				bool withNetwork = node.SendNetworkSettings || MyParent.AlwaysSendNetworkSettings;
-				List<byte> response = new List<byte>();
-				bool ok = Exchange(comm, NodeFrames.FUNC_WRITE_CONFIG, BuildConfigPayload(node, withNetwork), response);
-				Cursor = Cursors.Default;
-				if (!ok)
-				{
-					// The values stay red: the node still runs its old configuration.
-					MessageBoxEx.Show("There was an error sending the configuration to " + node.AliasString + ": " + comm.ErrorMessage, "Send Remote Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				// On failure the values stay red: the node still runs its old configuration.
+				if (!SendToAttached(node, NodeFrames.FUNC_WRITE_CONFIG, BuildConfigPayload(node, withNetwork), "Send Remote",
+					"There was an error sending the configuration to " + node.AliasString + ": "))
 					return;
-				}
 				if (withNetwork)
 					node.SendNetworkSettings = false;
 				// Save only resets the stored colours; PopulateFields repaints the controls with them.
@@ -444,7 +432,6 @@ namespace MelbeZo
 			}
 			catch (Exception ex)
 			{
-				Cursor = Cursors.Default;
 				ExceptionHappened = true;
 				log.Error("btnSendRemote_Click: " + ex.ToString());
 			}
@@ -496,24 +483,41 @@ namespace MelbeZo
 			try
 			{
 				Oblaria node = CurrentOblaria;
+				SendToAttached(node, NodeFrames.FUNC_OFF, null, "Turn Off", "There was an error turning off " + node.AliasString + ": ");
+			}
+			catch (Exception ex)
+			{
+				ExceptionHappened = true;
+				log.Error("btnOblariaOff_Click: " + ex.ToString());
+			}
+		}
+
+		// Checks that the attached node is node, then sends it one frame. False, with the user told
+		// why, when either step fails.
+		private bool SendToAttached(Oblaria node, byte func, byte[] payload, string title, string failure)
+		{
+			try
+			{
 				Cursor = Cursors.WaitCursor;
 				Communications comm = NewCommunications();
-				if (!AttachedNodeIs(node, comm, "Turn Off"))
+				// AttachedNodeIs tells the user itself why the node was refused.
+				if (!AttachedNodeIs(node, comm, title))
 				{
 					Cursor = Cursors.Default;
-					return;
+					return false;
 				}
-				List<byte> response = new List<byte>();
-				bool ok = Exchange(comm, NodeFrames.FUNC_OFF, null, response);
+				bool ok = Exchange(comm, func, payload, new List<byte>());
 				Cursor = Cursors.Default;
 				if (!ok)
-					MessageBoxEx.Show("There was an error turning off " + node.AliasString + ": " + comm.ErrorMessage, "Turn Off Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBoxEx.Show(failure + comm.ErrorMessage, title + " Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return ok;
 			}
 			catch (Exception ex)
 			{
 				Cursor = Cursors.Default;
 				ExceptionHappened = true;
-				log.Error("btnOblariaOff_Click: " + ex.ToString());
+				log.Error("SendToAttached: " + ex.ToString());
+				return false;
 			}
 		}
 
