@@ -11,6 +11,22 @@ namespace DevComponents.DotNetBar
 	{
 		public ButtonX() { TextImageRelation = TextImageRelation.ImageBeforeText; }
 
+		// Click handlers run before the DialogResult closes the form (Mono's Button closes first), so a
+		// FormClosing check sees what this click stored.
+		protected override void OnClick(EventArgs e)
+		{
+			DialogResult result = DialogResult;
+			DialogResult = DialogResult.None;
+			base.OnClick(e);
+			// A handler may have set the button's own DialogResult (IOMap's btnOk does).
+			if (DialogResult != DialogResult.None)
+				result = DialogResult;
+			DialogResult = result;
+			Form form = FindForm();
+			if (form != null && result != DialogResult.None)
+				form.DialogResult = result;
+		}
+
 		// The program keeps data here (full paths of recent files), so it must round-trip exactly.
 		public string Tooltip { get; set; }
 		public eButtonColor ColorTable { get; set; }

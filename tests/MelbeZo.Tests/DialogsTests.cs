@@ -86,6 +86,25 @@ namespace MelbeZo.Tests
 		}
 
 		[Fact]
+		public void NodeSettingsRefusesAShortPrefixOnTheFirstOk()
+		{
+			typeof(FrmParent).GetField("currentSystem", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(parent, system);
+			bool refused = false;
+			WhenShown<NodeSettings>(d =>
+			{
+				Field<DaldaRia.MaskedTextbox>(d, "mtbMACPrefix").Text = "00158D";
+				Field<ButtonX>(d, "btnOK").PerformClick();
+				refused = d.Visible && Field<WarningBox>(d, "warningBox").Visible;
+				Field<DaldaRia.MaskedTextbox>(d, "mtbMACPrefix").Text = "00158D0001";
+				Field<ButtonX>(d, "btnOK").PerformClick();
+			});
+			typeof(FrmParent).GetMethod("btnNodeSettings_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(parent, new object[] { null, EventArgs.Empty });
+
+			Assert.True(refused, "the short prefix closed the dialog without its warning");
+			Assert.Equal("00158D0001", parent.MacStringAddressPrefix);
+		}
+
+		[Fact]
 		public void QueryYesAddsTheReportedNode()
 		{
 			AddClean(nodeType.Coordinator);
