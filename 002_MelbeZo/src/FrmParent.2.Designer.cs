@@ -628,7 +628,12 @@ namespace MelbeZo
 			try
 			{
 				foreach(System.Windows.Forms.Form f in this.MdiChildren)
+				{
 					f.Close();
+					// a system whose save question was cancelled stays open... and so do the rest
+					if(!f.IsDisposed)
+						break;
+				}
 			}
 			catch(Exception ex)
 			{

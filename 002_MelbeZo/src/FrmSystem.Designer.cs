@@ -3153,6 +3153,7 @@ namespace MelbeZo
 			this.Name = "FrmSystem";
 			this.Text = "OblariaSystem";
 			this.Activated += new System.EventHandler(this.FrmSystem_Activated);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmSystem_FormClosing);
 			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmSystem_FormClosed);
 			this.Deactivate += new System.EventHandler(this.FrmSystem_Deactivate);
 			((System.ComponentModel.ISupportInitialize)(this.inputCoordAddx)).EndInit();

@@ -826,6 +826,47 @@ namespace MelbeZo
 			}
 		}
 
+		/// <summary>
+		/// Asks whether to save a changed system before its window closes (Close, Close All, Exit).
+		/// Cancel, or a cancelled Save As, keeps the window open.
+		/// </summary>
+		private void FrmSystem_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			try
+			{
+				if (!isDirty)
+				{
+					return;
+				}
+				// Save and SaveAs work on FrmParent's current system, so this one comes to the front.
+				Activate();
+				string name = Text.EndsWith("*") ? Text.Remove(Text.Length - 1) : Text;
+				DialogResult answer = MessageBoxEx.Show("Do you want to save the changes to " + name + "?", "Save Changes",
+					MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+				if (answer == DialogResult.Cancel)
+				{
+					e.Cancel = true;
+				}
+				else if (answer == DialogResult.Yes)
+				{
+					// The same path as File > Save.
+					if (fileName == "")
+					{
+						e.Cancel = !myParent.SaveAs();
+					}
+					else
+					{
+						myParent.Save();
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				myParent.ExceptionHappened = true;
+				log.Error("FrmSystem_FormClosing: " + ex.ToString());
+			}
+		}
+
 		private void FrmSystem_FormClosed(object sender, FormClosedEventArgs e)
 		{
 			try

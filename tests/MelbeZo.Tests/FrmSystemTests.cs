@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using MelbeZo;
 using Xunit;
 
@@ -97,6 +100,53 @@ namespace MelbeZo.Tests
 			system.Save();
 			Assert.Equal("h5", system.Text);
 			system.Dispose();
+		}
+
+		// Presses the named button of the next message box.
+		private static void Answer(string button)
+		{
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += (s, e) =>
+			{
+				Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+				if (box != null)
+				{
+					timer.Dispose();
+					box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
+				}
+			};
+			timer.Start();
+		}
+
+		[Fact]
+		public void CloseAllAsksForAChangedSystemAndCancelKeepsTheRestOpen()
+		{
+			FrmSystem changed = NewSystem();
+			changed.AddOblaria(nodeType.Endnode);
+			changed.FilePath = path;
+			changed.FileName = "h5";
+			changed.Save();
+			byte[] saved = File.ReadAllBytes(path);
+			changed.tbDescription.Text = "edited";
+			FrmSystem clean = NewSystem();
+			clean.IsDirty = false;
+			// FrmParent is not shown (its Load checks for help files), so its children are not either. A window
+			// without a handle closes without FormClosing.
+			changed.Handle.ToString();
+			clean.Handle.ToString();
+			MethodInfo closeAll = typeof(FrmParent).GetMethod("btnCloseAll_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+
+			Answer("Cancel");
+			closeAll.Invoke(parent, new object[] { null, EventArgs.Empty });
+			Assert.False(changed.IsDisposed, "changed closed");
+			Assert.True(changed.IsDirty);
+			Assert.False(clean.IsDisposed, "clean closed");
+
+			Answer("No");
+			closeAll.Invoke(parent, new object[] { null, EventArgs.Empty });
+			Assert.True(changed.IsDisposed);
+			Assert.True(clean.IsDisposed);
+			Assert.Equal(saved, File.ReadAllBytes(path));
 		}
 
 		[Fact]
