@@ -35,6 +35,7 @@ namespace MelbeZo
 			this.btnCloneOblaria = new DevComponents.DotNetBar.ButtonItem();
 			this.btnSaveTemplate = new DevComponents.DotNetBar.ButtonItem();
 			this.btnAdvanced = new DevComponents.DotNetBar.ButtonItem();
+			this.btnSend = new DevComponents.DotNetBar.ButtonItem();
 			this.btnSendRemote = new DevComponents.DotNetBar.ButtonItem();
 			this.btnOblariaOff = new DevComponents.DotNetBar.ButtonItem();
 			this.columnNumber = ((System.Windows.Forms.ColumnHeader)(new System.Windows.Forms.ColumnHeader()));
@@ -375,6 +376,7 @@ namespace MelbeZo
 			this.btnCloneOblaria,
 			this.btnSaveTemplate,
 			this.btnAdvanced,
+			this.btnSend,
 			this.btnSendRemote,
 			this.btnOblariaOff});
 			this.oblariaContainer.TitleStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -422,6 +424,16 @@ namespace MelbeZo
 			this.superTooltip1.SetSuperTooltip(this.btnAdvanced, new DevComponents.DotNetBar.SuperTooltipInfo("Advanced", "", "Advanced network settings of the selected node.", null, null, DevComponents.DotNetBar.eTooltipColor.Gray));
 			this.btnAdvanced.Text = "Advanced";
 			this.btnAdvanced.Click += new System.EventHandler(this.btnAdvanced_Click);
+			// 
+			// btnSend
+			// 
+			this.btnSend.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
+			this.btnSend.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+			this.btnSend.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+			this.btnSend.Name = "btnSend";
+			this.superTooltip1.SetSuperTooltip(this.btnSend, new DevComponents.DotNetBar.SuperTooltipInfo("Send", "", "Send the settings of the selected node to the node on the serial port.", null, null, DevComponents.DotNetBar.eTooltipColor.Gray));
+			this.btnSend.Text = "Send";
+			this.btnSend.Click += new System.EventHandler(this.btnSend_Click);
 			// 
 			// btnSendRemote
 			// 
@@ -3235,6 +3247,7 @@ namespace MelbeZo
 		public DevComponents.DotNetBar.ButtonItem btnCloneOblaria;
 		public DevComponents.DotNetBar.ButtonItem btnSaveTemplate;
 		public DevComponents.DotNetBar.ButtonItem btnAdvanced;
+		public DevComponents.DotNetBar.ButtonItem btnSend;
 		public DevComponents.DotNetBar.ButtonItem btnSendRemote;
 		public DevComponents.DotNetBar.ButtonItem btnOblariaOff;
 		private System.Windows.Forms.ColumnHeader columnNumber;

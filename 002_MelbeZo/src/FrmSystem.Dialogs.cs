@@ -9,15 +9,12 @@ namespace MelbeZo
 	// The node dialogs that the system window starts.
 	public partial class FrmSystem
 	{
-		/// <summary>The I/O map bytes from the last IOMap OK, sent to the coordinator with the network settings.</summary>
-		public byte[] IOMapDefinition { get; set; }
-
 		// comboDevice text of the serial device that has its own settings dialog
 		private const string SONTEK_ARGONAUT_SL = "Sontek - Argonaut SL";
 
 		/// <summary>
 		/// Runs the I/O map on this system. OK stores the seven map arrays in SW (their setters
-		/// mark the system dirty) and keeps the generated definition for sending.
+		/// mark the system dirty); the coordinator's configuration carries the map built from them.
 		/// </summary>
 		public void IO_Mapping()
 		{
@@ -40,7 +37,6 @@ namespace MelbeZo
 					SW.MapCondition = map.Condition;
 					SW.MapOutputOblaria = map.OutputOblaria;
 					SW.MapOutputStatus = map.OutputStatus;
-					IOMapDefinition = map.IOMapDefinition;
 				}
 			}
 			catch (Exception ex)

@@ -413,14 +413,40 @@ namespace MelbeZo
 			}
 		}
 
+		private void btnSend_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				SendConfiguration(CurrentOblaria, CurrentOblaria, "Send");
+			}
+			catch (Exception ex)
+			{
+				ExceptionHappened = true;
+				log.Error("btnSend_Click: " + ex.ToString());
+			}
+		}
+
 		private void btnSendRemote_Click(object sender, EventArgs e)
 		{
 			try
 			{
-				Oblaria node = CurrentOblaria;
+				SendConfiguration(SW.Coordinator, CurrentOblaria, "Send Remote");
+			}
+			catch (Exception ex)
+			{
+				ExceptionHappened = true;
+				log.Error("btnSendRemote_Click: " + ex.ToString());
+			}
+		}
+
+		// Writes node's configuration through attached: node itself, or the coordinator that passes it on.
+		private void SendConfiguration(Oblaria attached, Oblaria node, string title)
+		{
+			try
+			{
 				bool withNetwork = node.SendNetworkSettings || MyParent.AlwaysSendNetworkSettings;
 				// On failure the values stay red: the node still runs its old configuration.
-				if (!SendToAttached(node, NodeFrames.FUNC_WRITE_CONFIG, BuildConfigPayload(node, withNetwork), "Send Remote",
+				if (!SendThrough(attached, node, NodeFrames.FUNC_WRITE_CONFIG, BuildConfigPayload(node, withNetwork), title,
 					"There was an error sending the configuration to " + node.AliasString + ": "))
 					return;
 				if (withNetwork)
@@ -433,7 +459,7 @@ namespace MelbeZo
 			catch (Exception ex)
 			{
 				ExceptionHappened = true;
-				log.Error("btnSendRemote_Click: " + ex.ToString());
+				log.Error("SendConfiguration: " + ex.ToString());
 			}
 		}
 
@@ -468,7 +494,12 @@ namespace MelbeZo
 				bool ok = Exchange(comm, NodeFrames.FUNC_WRITE_REGISTERS, payload.ToArray(), response);
 				Cursor = Cursors.Default;
 				if (!ok)
+				{
 					MessageBoxEx.Show("There was an error sending the dynamic settings of " + node.AliasString + ": " + comm.ErrorMessage, "Send Dynamic Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
+				}
+				node.SaveDynamic();
+				node.PopulateFields();
 			}
 			catch (Exception ex)
 			{
@@ -483,7 +514,7 @@ namespace MelbeZo
 			try
 			{
 				Oblaria node = CurrentOblaria;
-				SendToAttached(node, NodeFrames.FUNC_OFF, null, "Turn Off", "There was an error turning off " + node.AliasString + ": ");
+				SendThrough(SW.Coordinator, node, NodeFrames.FUNC_OFF, null, "Turn Off", "There was an error turning off " + node.AliasString + ": ");
 			}
 			catch (Exception ex)
 			{
@@ -492,16 +523,32 @@ namespace MelbeZo
 			}
 		}
 
-		// Checks that the attached node is node, then sends it one frame. False, with the user told
-		// why, when either step fails.
-		private bool SendToAttached(Oblaria node, byte func, byte[] payload, string title, string failure)
+		// Checks that the node on the port is attached, then sends it one frame for node: as it is when
+		// node is attached, else wrapped in FUNC_REMOTE for attached to pass on. False, with the user
+		// told why, when a step fails.
+		private bool SendThrough(Oblaria attached, Oblaria node, byte func, byte[] payload, string title, string failure)
 		{
 			try
 			{
+				if (attached == null)
+				{
+					MessageBoxEx.Show("Add a coordinator to the system before sending through it.", title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+					return false;
+				}
+				if (node != attached)
+				{
+					List<byte> remote = new List<byte>();
+					PutU32(remote, (UInt32)(node.MacByteAddress >> 32));
+					PutU32(remote, (UInt32)node.MacByteAddress);
+					remote.Add(func);
+					remote.AddRange(payload ?? new byte[0]);
+					func = NodeFrames.FUNC_REMOTE;
+					payload = remote.ToArray();
+				}
 				Cursor = Cursors.WaitCursor;
 				Communications comm = NewCommunications();
 				// AttachedNodeIs tells the user itself why the node was refused.
-				if (!AttachedNodeIs(node, comm, title))
+				if (!AttachedNodeIs(attached, comm, title))
 				{
 					Cursor = Cursors.Default;
 					return false;
@@ -516,7 +563,7 @@ namespace MelbeZo
 			{
 				Cursor = Cursors.Default;
 				ExceptionHappened = true;
-				log.Error("SendToAttached: " + ex.ToString());
+				log.Error("SendThrough: " + ex.ToString());
 				return false;
 			}
 		}
@@ -696,13 +743,13 @@ namespace MelbeZo
 		///          channel set u32 (bit n = channel n), key A-D u32 x4, coordinator address,
 		///          max children, max sleeping children, max hops, max failed packets,
 		///          end device scan sleep float, can route
-		///   I/O map section (coordinator only): the 88 IOMapDefinition bytes
+		///   I/O map section (coordinator only): the 88 bytes IOMap generates from the map in SW
 		/// </summary>
 		private byte[] BuildConfigPayload(Oblaria node, bool withNetwork)
 		{
 			try
 			{
-				bool withMap = withNetwork && node.ThisNodeType == nodeType.Coordinator && IOMapDefinition != null;
+				bool withMap = node.ThisNodeType == nodeType.Coordinator;
 				List<byte> p = new List<byte>();
 				p.Add((byte)node.ThisNodeType);
 				p.Add((byte)((withNetwork ? 1 : 0) | (withMap ? 2 : 0)));
@@ -798,7 +845,14 @@ namespace MelbeZo
 					p.Add((byte)(node.CanRoute ? 1 : 0));
 				}
 				if (withMap)
-					p.AddRange(IOMapDefinition);
+				{
+					// As the I/O map dialog generates it on OK, from the map saved in SW.
+					using (IOMap map = new IOMap(this, false))
+					{
+						map.GenerateIOMapDefinition();
+						p.AddRange(map.IOMapDefinition);
+					}
+				}
 				return p.ToArray();
 			}
 			catch (Exception ex)

@@ -25,6 +25,11 @@ namespace MelbeZo
 		public const byte FUNC_WRITE_CONFIG = 0xA3;
 		/// <summary>Off command for an end node: no payload. Reply: no payload.</summary>
 		public const byte FUNC_OFF = 0xA4;
+		/// <summary>
+		/// Remote command, which the attached coordinator passes on over the network: target MAC (8),
+		/// inner function (1), then the inner function's payload. Reply: no payload.
+		/// </summary>
+		public const byte FUNC_REMOTE = 0xA5;
 
 		/// <summary>Modbus RTU CRC-16: reflected polynomial 0xA001, initial value 0xFFFF.</summary>
 		public static UInt16 Crc16(byte[] data, int length)

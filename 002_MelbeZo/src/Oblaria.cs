@@ -3118,7 +3118,22 @@ namespace MelbeZo
 				doDynamicPulseDurationColor = cleanColor;
 				doPulseTriggerColor = cleanColor;
 
+				SaveDynamic();
+			}
+			catch (Exception ex)
+			{
+				myParent.MyParent.ExceptionHappened = true;
+				log.Error("Save: " + ex.ToString());
+			}
+		}
 
+		/// <summary>
+		/// Resets only the stored colours of the dynamic settings (Send Dynamic sends just these).
+		/// </summary>
+		public void SaveDynamic()
+		{
+			try
+			{
 				//Dynamic colors
 				do1DynamicColor = cleanColor;
 				do2DynamicColor = cleanColor;
@@ -3154,7 +3169,7 @@ namespace MelbeZo
 			catch (Exception ex)
 			{
 				myParent.MyParent.ExceptionHappened = true;
-				log.Error("Save: " + ex.ToString());
+				log.Error("SaveDynamic: " + ex.ToString());
 			}
 		}
 

@@ -1,8 +1,9 @@
 // Stand-in for the node (usually the network's coordinator) attached to the PC's serial port.
 // socat (see start.sh) joins this program's stdin/stdout to a pseudo-terminal that the program
 // opens as /dev/ttyUSB*. It answers the frames of NodeFrames.cs (linked from the program):
-// query, register read and write, configuration write and off. Unknown frames get no answer,
-// so the program's timeout path can be seen. Every frame received is logged to stderr.
+// query, register read and write, configuration write, off, and those two as remote commands
+// for another node. Unknown frames get no answer, so the program's timeout path can be seen.
+// Every frame received is logged to stderr.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -167,6 +168,21 @@ namespace NodeDevice
 				case NodeFrames.FUNC_OFF:
 					Log("off command acknowledged");
 					return NodeFrames.Build(func, null);
+				case NodeFrames.FUNC_REMOTE:
+				{
+					// Target MAC, inner function, inner payload: passed on over the network, so only logged.
+					if (payloadLength < 9)
+						break;
+					string target = "remote " + ToHex(payload, 0, 8, "") + ": ";
+					int innerLength = payloadLength - 9;
+					if (payload[8] == NodeFrames.FUNC_WRITE_CONFIG)
+						Log(target + "config stored, " + innerLength + " bytes: " + ToHex(payload, 9, innerLength, " "));
+					else if (payload[8] == NodeFrames.FUNC_OFF)
+						Log(target + "off command acknowledged");
+					else
+						break;
+					return NodeFrames.Build(func, null);
+				}
 			}
 			Log("no answer to function 0x" + func.ToString("X2") + " with " + payloadLength + " payload bytes");
 			return null;

@@ -17,6 +17,8 @@ namespace MelbeZo.Tests
 	public class NodeDeviceFixture : IDisposable
 	{
 		public string Port { get; private set; }
+		// The stand-in's log: every frame it got and what it made of it.
+		public string Log { get; private set; }
 		private string script;
 
 		public NodeDeviceFixture()
@@ -31,6 +33,8 @@ namespace MelbeZo.Tests
 			foreach (string line in Run("").Split('\n'))
 				if (line.StartsWith("PORT="))
 					Port = line.Substring(5);
+				else if (line.StartsWith("LOG="))
+					Log = line.Substring(4);
 		}
 
 		private string Run(string args)

@@ -31,7 +31,7 @@ namespace MelbeZo.Tests
 		}
 
 		// Runs fill on the first visible T once the handler's ShowDialog has shown it.
-		private static void WhenShown<T>(Action<T> fill) where T : Form
+		internal static void WhenShown<T>(Action<T> fill) where T : Form
 		{
 			Timer timer = new Timer { Interval = 50 };
 			timer.Tick += (s, e) =>
@@ -46,7 +46,7 @@ namespace MelbeZo.Tests
 			timer.Start();
 		}
 
-		private static T Field<T>(object owner, string name)
+		internal static T Field<T>(object owner, string name)
 		{
 			return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
 		}
@@ -269,7 +269,6 @@ namespace MelbeZo.Tests
 
 			Assert.Equal(coordinator.AliasString, system.SW.MapControlOblaria[0]);
 			Assert.Equal(endNode.AliasString, system.SW.MapOutputOblaria[0]);
-			Assert.NotNull(system.IOMapDefinition);
 			Assert.True(system.IsDirty);
 		}
 	}

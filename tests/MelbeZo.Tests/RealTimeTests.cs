@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -187,28 +188,83 @@ namespace MelbeZo.Tests
 			int register = coordinator.RegisterCount(true) + nodeA.RegisterCount(true) + nodeB.RegisterCount(true)
 				+ coordinator.TransmitRegisterCount() + nodeA.TransmitRegisterCount();
 			Assert.Equal(new byte[] { 0, 5 }, SendToDevice(NodeFrames.FUNC_READ_REGISTERS, 0, (byte)register, 0, 1).ToArray());
+			Assert.Equal(Color.Black, system.lblDO1_Dynamic.ForeColor);
+			Assert.Equal(Color.Red, system.lblMacAddx.ForeColor);
+		}
+
+		// The payload of the last configuration the stand-in logged with this prefix ("" or "remote <MAC>: ").
+		private byte[] LastConfig(string prefix)
+		{
+			string marker = " " + prefix + "config stored, ";
+			string line = File.ReadAllLines(device.Log).Last(l => l.Contains(marker));
+			string hex = line.Substring(line.IndexOf(": ", line.IndexOf(marker) + marker.Length) + 2);
+			return hex.Split(' ').Select(b => Convert.ToByte(b, 16)).ToArray();
+		}
+
+		private void Select(Oblaria node)
+		{
+			node.ListParent.Selected = true;
+			Pump(() => system.CurrentOblaria == node, 5);
 		}
 
 		[Fact]
-		public void SendRemoteProgramsTheAttachedNodeAndAFailedSendLeavesItDirty()
+		public void SendProgramsTheAttachedCoordinatorWithNetworkSettingsAndTheSavedIOMap()
 		{
-			OpenSystem("00158D0000000000", DEVICE_MAC);
-			nodeA.ListParent.Selected = true;
-			Pump(() => system.CurrentOblaria == nodeA, 5);
+			OpenSystem(DEVICE_MAC, "00158D0000000001");
+			// A map line as a re-opened .wsi holds it: the coordinator's first input drives NodeA's first output.
+			system.SW.MapControlOblaria[0] = "Coord";
+			system.SW.MapControlStatus[0] = coordinator.Statuses()[0];
+			system.SW.MapOutputOblaria[0] = "NodeA";
+			system.SW.MapOutputStatus[0] = nodeA.OutputStatuses()[0];
+			DialogsTests.WhenShown<NetworkSettings>(d =>
+			{
+				DialogsTests.Field<DaldaRia.MaskedTextbox>(d, "tbNetworkID1").Text = "12345678";
+				DialogsTests.Field<ButtonX>(d, "btnOK").PerformClick();
+			});
+			typeof(FrmParent).GetMethod("btnNetworkSettings_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(parent, new object[] { null, EventArgs.Empty });
+			Assert.True(coordinator.SendNetworkSettings);
+			Select(coordinator);
+
+			Click(system.btnSend);
+
+			byte[] config = LastConfig("");
+			Assert.Equal(new byte[] { (byte)nodeType.Coordinator, 3 }, config.Take(2));
+			Assert.Contains("12-34-56-78", BitConverter.ToString(config));
+			// The I/O map closes the frame; it starts with its line count (a short).
+			Assert.Equal(new byte[] { 0, 1 }, config.Skip(config.Length - 88).Take(2));
+			Assert.False(coordinator.SendNetworkSettings);
+			Assert.Equal(Color.Black, coordinator.ListParent.ForeColor);
+		}
+
+		[Fact]
+		public void SendRemoteWrapsTheNodesConfigurationForTheCoordinator()
+		{
+			OpenSystem(DEVICE_MAC, "00158D0000000001");
+			nodeA.SleepRate = 90;
+			Select(nodeA);
 			Assert.Equal(Color.Red, system.lblMacAddx.ForeColor);
 
-			// No device on the port: the error is shown and nothing turns clean.
-			SelectPort("/dev/ttyUSB_none");
 			Click(system.btnSendRemote);
-			Assert.Contains(messages, m => m.StartsWith("Send Remote Error") && m.Contains("Could not open /dev/ttyUSB_none"));
-			Assert.True(nodeA.SendNetworkSettings);
-			Assert.Equal(Color.Red, system.lblMacAddx.ForeColor);
 
-			SelectPort(device.Port);
-			Click(system.btnSendRemote);
-			Assert.False(nodeA.SendNetworkSettings);
+			byte[] config = LastConfig("remote 00158D0000000001: ");
+			Assert.Equal(new byte[] { (byte)nodeType.Endnode }, config.Take(1));
+			Assert.Equal(new byte[] { 0, 0, 0, 90 }, config.Skip(2).Take(4));
 			Assert.Equal(Color.Black, system.lblMacAddx.ForeColor);
 			Assert.Equal(Color.Black, nodeA.ListParent.ForeColor);
+		}
+
+		[Fact]
+		public void SendRemoteIsRefusedWhenTheAttachedNodeIsNotTheCoordinator()
+		{
+			OpenSystem("00158D0000000000", DEVICE_MAC);
+			Select(nodeA);
+
+			Click(system.btnSendRemote);
+
+			Assert.True(Pump(() => messages.Count > 0, 5));
+			Assert.Equal("Send Remote Error: The attached OblaRia (" + DEVICE_MAC + ") is not Coord (00158D0000000000).  Action cancelled.", messages.Single());
+			Assert.Equal(Color.Red, system.lblMacAddx.ForeColor);
+			Assert.Equal(Color.Red, nodeA.ListParent.ForeColor);
 		}
 	}
 }
