@@ -37,7 +37,11 @@ namespace MelbeZo.Tests
 		public void Dispose()
 		{
 			if (system != null)
+			{
+				// Closed without the save question, so no window stays open for the next test.
+				system.IsDirty = false;
 				system.Close();
+			}
 			if (parent != null)
 				parent.Dispose();
 			messageBoxCloser.Dispose();
