@@ -840,8 +840,7 @@ namespace MelbeZo
 				}
 				// Save and SaveAs work on FrmParent's current system, so this one comes to the front.
 				Activate();
-				string name = Text.EndsWith("*") ? Text.Remove(Text.Length - 1) : Text;
-				DialogResult answer = MessageBoxEx.Show("Do you want to save the changes to " + name + "?", "Save Changes",
+				DialogResult answer = MessageBoxEx.Show("Do you want to save the changes to " + Text.TrimEnd('*') + "?", "Save Changes",
 					MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 				if (answer == DialogResult.Cancel)
 				{

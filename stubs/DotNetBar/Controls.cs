@@ -18,9 +18,6 @@ namespace DevComponents.DotNetBar
 			DialogResult result = DialogResult;
 			DialogResult = DialogResult.None;
 			base.OnClick(e);
-			// A handler may have set the button's own DialogResult (IOMap's btnOk does).
-			if (DialogResult != DialogResult.None)
-				result = DialogResult;
 			DialogResult = result;
 			Form form = FindForm();
 			if (form != null && result != DialogResult.None)

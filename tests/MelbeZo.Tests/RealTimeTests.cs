@@ -183,8 +183,7 @@ namespace MelbeZo.Tests
 			OpenSystem(DEVICE_MAC, "00158D0000000001");
 			nodeB.DO1Dynamic = true;
 			nodeB.DO3Dynamic = true;
-			nodeB.ListParent.Selected = true;
-			Pump(() => system.CurrentOblaria == nodeB, 5);
+			Select(nodeB);
 
 			Click(system.btnSendDynamic);
 
