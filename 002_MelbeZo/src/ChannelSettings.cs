@@ -273,6 +273,7 @@ namespace MelbeZo
                 myWrapper.TempIsF = rbFahrenheit.Checked;
                 #endregion
                 #region Equations
+                bool equationSaved = true; //false when no equation was entered
                 #region EQUASION 1
                 // if fields have something typed in
                 if (rbEquation1.Checked && tbEU5.Text != "" && tbEU0.Text != "")
@@ -363,10 +364,14 @@ namespace MelbeZo
                 #endregion
 
 
+                else
+                {
+                    equationSaved = false;
+                }//end else
                 #region Add the 4-20 current offset on top
-                // This runs after the equation branch, so it adjusts EUA and EUB as they are at
-                // this point.
-                if(rbCurrent.Checked)
+                // This adjusts only the EUA and EUB just computed from a typed equation; stored
+                // values were already adjusted when they were saved.
+                if(rbCurrent.Checked && equationSaved)
                 {
 
                     // Treating the result as a line over 4 to 20 mA, these two steps move the
@@ -382,7 +387,7 @@ namespace MelbeZo
                 #endregion
             
                 #region Add the Range differences on top
-                if (rbVoltageHigh.Checked)
+                if (rbVoltageHigh.Checked && equationSaved)
                 {
 
                     // For the 0 - 32 V type only the span is scaled and the offset is left alone.
@@ -408,8 +413,14 @@ namespace MelbeZo
                         myWrapper.AlarmReporting = false;
                     }//end if
 
-                    myWrapper.LowAlarmEU = System.Convert.ToSingle(mtbLowAlarmValue.Text);
-                    myWrapper.HighAlarmEU = System.Convert.ToSingle(mtbHighAlarmValue.Text);
+                    if (mtbLowAlarmValue.Text != "")
+                    {
+                        myWrapper.LowAlarmEU = System.Convert.ToSingle(mtbLowAlarmValue.Text);
+                    }//end if
+                    if (mtbHighAlarmValue.Text != "")
+                    {
+                        myWrapper.HighAlarmEU = System.Convert.ToSingle(mtbHighAlarmValue.Text);
+                    }//end if
 
                     // Dynamic adjustment is only stored as true when alarm reporting is also on,
                     // so a disabled alarm never carries a dynamic flag.
@@ -715,7 +726,7 @@ namespace MelbeZo
                 {
                     
                     lowEnd = 0;
-                    highEnd = 2.2f;
+                    highEnd = 1.1f;
                     if (rbRTDHigh.Checked)
                     {
                         lowEnd = 0;
@@ -744,7 +755,7 @@ namespace MelbeZo
                 if (rbRTDLow.Checked && rbRTD.Checked)
                 {
                     lowEnd = 0;
-                    highEnd = 2.2f;
+                    highEnd = 1.1f;
                     SetLabels(lowEnd, highEnd, "Volts", "V");
                 }//end if
 
