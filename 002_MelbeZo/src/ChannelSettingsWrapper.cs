@@ -74,7 +74,7 @@ namespace MelbeZo
             set { if (isDirty != (Boolean)value) 
             { 
                 isDirty = (Boolean)value ;
-                if (isDirty) { IsDirtyEvent(this, dirtyEventArgs); }
+                if (isDirty && IsDirtyEvent != null) { IsDirtyEvent(this, dirtyEventArgs); }
             } }
         }
         public AIChannelType AnalogChannelType
