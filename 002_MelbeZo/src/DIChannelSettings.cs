@@ -979,9 +979,11 @@ namespace MelbeZo
                 myWrapper.SetOffset = cbSetOffset.Checked;
                 myWrapper.PulseCountOffsetDynamic = cbDynamicAdjustPulseCountOffset.Checked;
                 myWrapper.PulseToEU = cbPulseToEU.Checked;
-                // If the text does not parse, the catch below runs. Fields assigned above keep
-                // their new values, and the dialog still closes with OK.
-                myWrapper.DIEUMultiplier = Convert.ToSingle(tbDIEUMultiplier.Text);
+                // If the text does not parse, the stored multiplier is kept and the fields
+                // below are still written.
+                float euMultiplier;
+                if (float.TryParse(tbDIEUMultiplier.Text, out euMultiplier))
+                    myWrapper.DIEUMultiplier = euMultiplier;
                 myWrapper.DIAsFuncTime = cbDivideEUByTime.Checked;
                 // This writes the inverse of the load mapping: seconds 0, minutes 1, hours 2.
                 if (rbSeconds.Checked)
