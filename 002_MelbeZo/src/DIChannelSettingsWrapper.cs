@@ -63,7 +63,7 @@ namespace MelbeZo
                 if (isDirty != value)
                 {
                     isDirty = value;
-                    if (isDirty)
+                    if (isDirty && this.IsDirtyEvent != null)
                     {
                         this.IsDirtyEvent(this, isDirtyEventArgs);
                     }
