@@ -162,12 +162,18 @@ namespace MelbeZo
             get { return sampleNumber; }
             set
             {
-                if (sampleNumber)
+                int index = byteLocation.IndexOf(s_ByteLocation[0]);
+                if (value && index < 0)
                 {
                     // Index 0 belongs to the sample number. Each selection property uses its own
                     // fixed index into the offset tables.
                     byteLocation.Add(s_ByteLocation[0]);
                     numBytes.Add(s_NumBytes[0]);
+                }
+                else if (!value && index >= 0)
+                {
+                    byteLocation.RemoveAt(index);
+                    numBytes.RemoveAt(index);
                 }
                 // The settings are marked dirty only when the selection actually changes, so
                 // assigning the current value leaves IsDirty untouched.
@@ -184,11 +190,17 @@ namespace MelbeZo
             get { return sampleTime; }
             set
             {
-                if (sampleTime)
+                int index = byteLocation.IndexOf(s_ByteLocation[1]);
+                if (value && index < 0)
                 {
                     // Index 1 belongs to the sample time.
                     byteLocation.Add(s_ByteLocation[1]);
                     numBytes.Add(s_NumBytes[1]);
+                }
+                else if (!value && index >= 0)
+                {
+                    byteLocation.RemoveAt(index);
+                    numBytes.RemoveAt(index);
                 }
                 if (sampleTime != value)
                 {
@@ -203,11 +215,17 @@ namespace MelbeZo
             get { return xVelocity; }
             set
             {
-                if (xVelocity)
+                int index = byteLocation.IndexOf(s_ByteLocation[2]);
+                if (value && index < 0)
                 {
                     // Index 2 belongs to the X velocity.
                     byteLocation.Add(s_ByteLocation[2]);
                     numBytes.Add(s_NumBytes[2]);
+                }
+                else if (!value && index >= 0)
+                {
+                    byteLocation.RemoveAt(index);
+                    numBytes.RemoveAt(index);
                 }
                 if (xVelocity != value)
                 {
@@ -222,10 +240,16 @@ namespace MelbeZo
             get { return stage; }
             set
             {
-                if (stage)
+                int index = byteLocation.IndexOf(s_ByteLocation[3]);
+                if (value && index < 0)
                 {
                     byteLocation.Add(s_ByteLocation[3]);
                     numBytes.Add(s_NumBytes[3]);
+                }
+                else if (!value && index >= 0)
+                {
+                    byteLocation.RemoveAt(index);
+                    numBytes.RemoveAt(index);
                 }
                 if (stage != value)
                 {
@@ -240,10 +264,16 @@ namespace MelbeZo
             get { return flowRate; }
             set
             {
-                if (flowRate)
+                int index = byteLocation.IndexOf(s_ByteLocation[4]);
+                if (value && index < 0)
                 {
                     byteLocation.Add(s_ByteLocation[4]);
                     numBytes.Add(s_NumBytes[4]);
+                }
+                else if (!value && index >= 0)
+                {
+                    byteLocation.RemoveAt(index);
+                    numBytes.RemoveAt(index);
                 }
                 if (flowRate != value)
                 {
@@ -258,10 +288,16 @@ namespace MelbeZo
             get { return totalVolume; }
             set
             {
-                if (totalVolume)
+                int index = byteLocation.IndexOf(s_ByteLocation[5]);
+                if (value && index < 0)
                 {
                     byteLocation.Add(s_ByteLocation[5]);
                     numBytes.Add(s_NumBytes[5]);
+                }
+                else if (!value && index >= 0)
+                {
+                    byteLocation.RemoveAt(index);
+                    numBytes.RemoveAt(index);
                 }
                 if (totalVolume != value)
                 {
@@ -276,10 +312,16 @@ namespace MelbeZo
             get { return flowArea; }
             set
             {
-                if (flowArea)
+                int index = byteLocation.IndexOf(s_ByteLocation[6]);
+                if (value && index < 0)
                 {
                     byteLocation.Add(s_ByteLocation[6]);
                     numBytes.Add(s_NumBytes[6]);
+                }
+                else if (!value && index >= 0)
+                {
+                    byteLocation.RemoveAt(index);
+                    numBytes.RemoveAt(index);
                 }
                 if (flowArea != value)
                 {
@@ -294,10 +336,16 @@ namespace MelbeZo
             get { return meanVelocity; }
             set
             {
-                if (meanVelocity)
+                int index = byteLocation.IndexOf(s_ByteLocation[7]);
+                if (value && index < 0)
                 {
                     byteLocation.Add(s_ByteLocation[7]);
                     numBytes.Add(s_NumBytes[7]);
+                }
+                else if (!value && index >= 0)
+                {
+                    byteLocation.RemoveAt(index);
+                    numBytes.RemoveAt(index);
                 }
                 if (meanVelocity != value)
                 {
@@ -312,10 +360,16 @@ namespace MelbeZo
             get { return yVelocity; }
             set
             {
-                if (yVelocity)
+                int index = byteLocation.IndexOf(s_ByteLocation[8]);
+                if (value && index < 0)
                 {
                     byteLocation.Add(s_ByteLocation[8]);
                     numBytes.Add(s_NumBytes[8]);
+                }
+                else if (!value && index >= 0)
+                {
+                    byteLocation.RemoveAt(index);
+                    numBytes.RemoveAt(index);
                 }
                 if (yVelocity != value)
                 {
@@ -330,10 +384,16 @@ namespace MelbeZo
             get { return temperature; }
             set
             {
-                if (temperature)
+                int index = byteLocation.IndexOf(s_ByteLocation[9]);
+                if (value && index < 0)
                 {
                     byteLocation.Add(s_ByteLocation[9]);
                     numBytes.Add(s_NumBytes[9]);
+                }
+                else if (!value && index >= 0)
+                {
+                    byteLocation.RemoveAt(index);
+                    numBytes.RemoveAt(index);
                 }
                 if (temperature != value)
                 {
@@ -348,10 +408,16 @@ namespace MelbeZo
             get { return pressure; }
             set
             {
-                if (pressure)
+                int index = byteLocation.IndexOf(s_ByteLocation[10]);
+                if (value && index < 0)
                 {
                     byteLocation.Add(s_ByteLocation[10]);
                     numBytes.Add(s_NumBytes[10]);
+                }
+                else if (!value && index >= 0)
+                {
+                    byteLocation.RemoveAt(index);
+                    numBytes.RemoveAt(index);
                 }
                 if (pressure != value)
                 {
@@ -366,10 +432,16 @@ namespace MelbeZo
             get { return argBattVolt; }
             set
             {
-                if (argBattVolt)
+                int index = byteLocation.IndexOf(s_ByteLocation[11]);
+                if (value && index < 0)
                 {
                     byteLocation.Add(s_ByteLocation[11]);
                     numBytes.Add(s_NumBytes[11]);
+                }
+                else if (!value && index >= 0)
+                {
+                    byteLocation.RemoveAt(index);
+                    numBytes.RemoveAt(index);
                 }
                 if (argBattVolt != value)
                 {
@@ -384,10 +456,16 @@ namespace MelbeZo
             get { return recorderSpace; }
             set
             {
-                if (recorderSpace)
+                int index = byteLocation.IndexOf(s_ByteLocation[12]);
+                if (value && index < 0)
                 {
                     byteLocation.Add(s_ByteLocation[12]);
                     numBytes.Add(s_NumBytes[12]);
+                }
+                else if (!value && index >= 0)
+                {
+                    byteLocation.RemoveAt(index);
+                    numBytes.RemoveAt(index);
                 }
                 if (recorderSpace != value)
                 {
@@ -402,10 +480,16 @@ namespace MelbeZo
             get { return cellEnd; }
             set
             {
-                if (cellEnd)
+                int index = byteLocation.IndexOf(s_ByteLocation[13]);
+                if (value && index < 0)
                 {
                     byteLocation.Add(s_ByteLocation[13]);
                     numBytes.Add(s_NumBytes[13]);
+                }
+                else if (!value && index >= 0)
+                {
+                    byteLocation.RemoveAt(index);
+                    numBytes.RemoveAt(index);
                 }
                 if (cellEnd != value)
                 {
@@ -420,10 +504,16 @@ namespace MelbeZo
             get { return snrBeam1; }
             set
             {
-                if (snrBeam1)
+                int index = byteLocation.IndexOf(s_ByteLocation[14]);
+                if (value && index < 0)
                 {
                     byteLocation.Add(s_ByteLocation[14]);
                     numBytes.Add(s_NumBytes[14]);
+                }
+                else if (!value && index >= 0)
+                {
+                    byteLocation.RemoveAt(index);
+                    numBytes.RemoveAt(index);
                 }
                 if (snrBeam1 != value)
                 {
@@ -438,10 +528,16 @@ namespace MelbeZo
             get { return snrBeam2; }
             set
             {
-                if (snrBeam2)
+                int index = byteLocation.IndexOf(s_ByteLocation[15]);
+                if (value && index < 0)
                 {
                     byteLocation.Add(s_ByteLocation[15]);
                     numBytes.Add(s_NumBytes[15]);
+                }
+                else if (!value && index >= 0)
+                {
+                    byteLocation.RemoveAt(index);
+                    numBytes.RemoveAt(index);
                 }
                 if (snrBeam2 != value)
                 {
@@ -456,10 +552,16 @@ namespace MelbeZo
             get { return snrBeam3; }
             set
             {
-                if (snrBeam3)
+                int index = byteLocation.IndexOf(s_ByteLocation[16]);
+                if (value && index < 0)
                 {
                     byteLocation.Add(s_ByteLocation[16]);
                     numBytes.Add(s_NumBytes[16]);
+                }
+                else if (!value && index >= 0)
+                {
+                    byteLocation.RemoveAt(index);
+                    numBytes.RemoveAt(index);
                 }
                 if (snrBeam3 != value)
                 {
