@@ -151,7 +151,7 @@ namespace MelbeZo
                     Directory.Delete(myParent.HelpFolder + "Old", true);
                 if (backgroundWorker.CancellationPending)
                 { e.Cancel = true; return; }
-            } catch (Exception ex) { myParent.ExceptionHappened = true; log.Error("backgroundWorker_DoWork: " + ex.ToString()); }
+            } catch (Exception ex) { myParent.ExceptionHappened = true; log.Error("backgroundWorker_DoWork: " + ex.ToString()); throw; }
         }
         private void backgroundWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
@@ -200,7 +200,7 @@ namespace MelbeZo
                 Extract(Path.GetDirectoryName(myParent.HelpFolder) + @"\Help.zip", Path.GetDirectoryName(myParent.HelpFolder));
                 if (backgroundWorker.CancellationPending)
                 { e.Cancel = true; return; }
-            } catch (Exception ex) { myParent.ExceptionHappened = true; log.Error("bwConfigureHelp_DoWork: " + ex.ToString()); }
+            } catch (Exception ex) { myParent.ExceptionHappened = true; log.Error("bwConfigureHelp_DoWork: " + ex.ToString()); throw; }
         }
         private void bwConfigureHelp_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
@@ -337,8 +337,8 @@ namespace MelbeZo
                 HttpWebResponse hwr;
                 hwq = (HttpWebRequest)HttpWebRequest.Create(website);
                 hwr = (HttpWebResponse)hwq.GetResponse();
-                hwr.Close();
                 long fileSize = hwr.ContentLength;
+                hwr.Close();
                 long totalDownloadedByte = 0;
                 using (WebClient client = new WebClient())
                 {
@@ -347,16 +347,17 @@ namespace MelbeZo
                         using (Stream fileStream = new FileStream(myParent.HelpFolder + ".zip", FileMode.Create, FileAccess.Write, FileShare.None))
                         {
                             int byteSize = 0;
-                            var buffer = new byte[fileSize];
+                            var buffer = new byte[8192];
                             while ((byteSize = stream.Read(buffer, 0, buffer.Length)) > 0)
                             {
                                 fileStream.Write(buffer, 0, byteSize);
                                 totalDownloadedByte += byteSize;
                                 double current = totalDownloadedByte;
-                                double total = buffer.Length;
+                                double total = fileSize;
                                 double progress = current / total;
                                 int progressPercentage = (int)(progress * 100);
-                                backgroundWorker.ReportProgress(progressPercentage);
+                                if (fileSize > 0)
+                                    backgroundWorker.ReportProgress(progressPercentage);
                             }
                             fileStream.Close();
                         }
@@ -364,7 +365,7 @@ namespace MelbeZo
                     }
                 }
             }
-            catch (Exception ex) { myParent.ExceptionHappened = true; log.Error("DownloadNewHelp: " + ex.ToString()); }
+            catch (Exception ex) { myParent.ExceptionHappened = true; log.Error("DownloadNewHelp: " + ex.ToString()); throw; }
         }
         private void Extract(string zipFileLocation, string extractToLocation)
         {   
@@ -373,12 +374,14 @@ namespace MelbeZo
                 Zip.UnZipFiles(zipFileLocation, extractToLocation, "", true);
             }catch(UnauthorizedAccessException ex) 
             {
-                myParent.ExceptionHappened = false;
+                myParent.ExceptionHappened = true;
                 log.Info("Extract1: " + ex.ToString());
+                throw;
             }catch(Exception ex) 
             {
-                myParent.ExceptionHappened = false;
+                myParent.ExceptionHappened = true;
                 log.Error("Extract2: " + ex.ToString());
+                throw;
             }
         }
         #endregion
