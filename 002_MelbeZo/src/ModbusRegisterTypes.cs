@@ -66,17 +66,19 @@ namespace MelbeZo
         {
             try
             {
-                modbusSlaveRegisters.Clear();
+                List<ModbusSlaveRegister> newRegisters = new List<ModbusSlaveRegister>();
                 ModbusSlaveRegister msr;
                 foreach (ModbusRegisterItem mri in modbusRegistersPanel1.RegisterItems)
                 {
                     // The type index is stored as the data type byte, the same value LoadFields
                     // puts back into the combo.
                     msr = new ModbusSlaveRegister(Convert.ToUInt16(mri.RegisterItem.Text), (byte)mri.RegisterType.SelectedIndex);
-                    modbusSlaveRegisters.Add(msr);
+                    newRegisters.Add(msr);
                 }
+                modbusSlaveRegisters.Clear();
+                modbusSlaveRegisters.AddRange(newRegisters);
             }
-            catch (Exception ex) { myParent.ExceptionHappened = true; log.Error("btnOK_Click: " + ex.ToString()); }
+            catch (Exception ex) { this.DialogResult = DialogResult.None; myParent.ExceptionHappened = true; log.Error("btnOK_Click: " + ex.ToString()); }
         }
 
         /// <summary><para><b>Purpose:</b> One of the settings have changed and needs to have repercussions

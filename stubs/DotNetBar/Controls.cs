@@ -12,15 +12,19 @@ namespace DevComponents.DotNetBar
 		public ButtonX() { TextImageRelation = TextImageRelation.ImageBeforeText; }
 
 		// Click handlers run before the DialogResult closes the form (Mono's Button closes first), so a
-		// FormClosing check sees what this click stored.
+		// FormClosing check sees what this click stored. A handler that sets the form's DialogResult itself
+		// (None keeps the form open) decides instead, as in .NET.
 		protected override void OnClick(EventArgs e)
 		{
 			DialogResult result = DialogResult;
 			DialogResult = DialogResult.None;
+			Form form = FindForm();
+			Office2007Form officeForm = form as Office2007Form;
+			if (officeForm != null)
+				officeForm.DialogResultSet = false;
 			base.OnClick(e);
 			DialogResult = result;
-			Form form = FindForm();
-			if (form != null && result != DialogResult.None)
+			if (form != null && result != DialogResult.None && (officeForm == null || !officeForm.DialogResultSet))
 				form.DialogResult = result;
 		}
 

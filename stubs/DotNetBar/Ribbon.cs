@@ -6,7 +6,17 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
-	public class Office2007Form : Form { }
+	public class Office2007Form : Form
+	{
+		// Marks that the program chose a DialogResult itself, so a ButtonX click leaves the choice to its handler.
+		internal bool DialogResultSet;
+
+		public new DialogResult DialogResult
+		{
+			get { return base.DialogResult; }
+			set { DialogResultSet = true; base.DialogResult = value; }
+		}
+	}
 
 	public class Office2007RibbonForm : Form
 	{
