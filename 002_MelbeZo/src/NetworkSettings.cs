@@ -410,6 +410,8 @@ namespace MelbeZo
                     tbKey2.Text = SystemWrapper.KEYB_DEFAULT.ToString("X8");
                     tbKey3.Text = SystemWrapper.KEYC_DEFAULT.ToString("X8");
                     tbKey4.Text = SystemWrapper.KEYD_DEFAULT.ToString("X8");
+                    networkIDOK = true;
+                    keyOK = true;
                 }
             }
             catch (Exception ex)
