@@ -3103,6 +3103,7 @@ namespace MelbeZo
 				ewCh3.IsDirty = false;
 				ewCh4.IsDirty = false;
 				ewCh5.IsDirty = false;
+				tempCh7.IsDirty = false;
 
 				wrapperDICh1.IsDirty = false;
 				wrapperDICh2.IsDirty = false;
