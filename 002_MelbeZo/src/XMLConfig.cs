@@ -176,14 +176,15 @@ namespace MelbeZo
                 if (doc.SelectSingleNode(ParentNode) == null)
                 {
 
-                    // Creation works only for a ParentNode like "//Folders": slashes are stripped,
-                    // the element goes under the root, and "//Folders" then finds it.
+                    // Only the last path segment is created and it goes under the root, so a
+                    // ParentNode like "//Folders" or "/<root>/Folders" then finds it.
                     string newNodeName = ParentNode;
                     XmlNode rootNode = doc.DocumentElement;
                     while (newNodeName.StartsWith("/"))
                     {
                         newNodeName = newNodeName.Remove(0, 1);
                     }
+                    newNodeName = newNodeName.Substring(newNodeName.LastIndexOf('/') + 1);
                     XmlNode newNode = doc.CreateElement(newNodeName);
                     rootNode.AppendChild(newNode);
                     doc.Save(filePath);
@@ -233,7 +234,10 @@ namespace MelbeZo
                 XmlNode xn = CreateNode(NodeName);
                 // CreateNode may return a node already in the document; appending it again moves
                 // it to the end of the root.
-                rootNode.AppendChild(xn);
+                if (xn != rootNode)
+                {
+                    rootNode.AppendChild(xn);
+                }
                 doc.Save(filePath);
 
                 // Selected again because CreateNode returns the top of the path, e.g. A for
