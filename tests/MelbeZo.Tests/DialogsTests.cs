@@ -188,6 +188,80 @@ namespace MelbeZo.Tests
 		}
 
 		[Fact]
+		public void ChannelSettingsClearKeepsTheStoredEquationAndClearsTheAlarms()
+		{
+			Oblaria node = AddClean(nodeType.Endnode);
+			// A 4-20 mA channel saved with EU 0 at 4 mA and 100 at 20 mA, and a dynamic high alarm
+			ChannelSettingsWrapper channel = node.EWCh2;
+			channel.AnalogChannelType = AIChannelType.Current;
+			channel.Eq = 1;
+			channel.EqA = 100;
+			channel.EUA = 250;
+			channel.EUB = -25;
+			channel.AlarmReporting = true;
+			channel.AlarmDynamicHigh = true;
+			WhenShown<ChannelSettings>(d =>
+			{
+				d.tabControl.SelectedTabIndex = d.tabControl.Tabs.IndexOf(d.tabItemEquations);
+				Field<ButtonX>(d, "btnClear").PerformClick();
+				d.tabControl.SelectedTabIndex = d.tabControl.Tabs.IndexOf(d.tabItemAlarms);
+				Field<ButtonX>(d, "btnClear").PerformClick();
+				Field<ButtonX>(d, "btnOK").PerformClick();
+			});
+			Click("btnChannelSettings_Click", system.btnAI1Settings);
+
+			Assert.Equal(250f, channel.EUA);
+			Assert.Equal(-25f, channel.EUB);
+			Assert.False(channel.AlarmReporting);
+			Assert.False(channel.AlarmDynamicHigh);
+		}
+
+		[Fact]
+		public void ChannelSettingsLowVoltageLowRangeSpans1Point1Volts()
+		{
+			Oblaria node = AddClean(nodeType.Endnode);
+			node.EWCh2.AnalogChannelType = AIChannelType.RTD;
+			node.EWCh2.IsLowVoltageRange = true;
+			WhenShown<ChannelSettings>(d =>
+			{
+				Field<CheckBoxX>(d, "rbEquation3").Checked = true;
+				Field<DaldaRia.MaskedTextbox>(d, "tbEUM").Text = "10";
+				Field<DaldaRia.MaskedTextbox>(d, "tbEUB").Text = "0";
+				Field<ButtonX>(d, "btnOK").PerformClick();
+			});
+			Click("btnChannelSettings_Click", system.btnAI1Settings);
+
+			// EU = 10 x volts over 0 - 1.1 V
+			Assert.Equal(11.0, node.EWCh2.EUA, 3);
+		}
+
+		[Fact]
+		public void NetworkSettingsResetClearsAnEarlierLengthError()
+		{
+			typeof(FrmParent).GetField("currentSystem", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(parent, system);
+			system.SW.NetworkID = 0x12345678;
+			bool closed = false;
+			WhenShown<NetworkSettings>(d =>
+			{
+				DaldaRia.MaskedTextbox networkID = Field<DaldaRia.MaskedTextbox>(d, "tbNetworkID1");
+				ButtonX reset = Field<ButtonX>(d, "btnResetNetworkDefaults");
+				networkID.Text = "1234567";
+				d.ActiveControl = networkID;
+				d.ActiveControl = reset;
+				FrmSystemTests.Answer("Yes");
+				reset.PerformClick();
+				d.FormClosed += (s, e) => closed = true;
+				Field<ButtonX>(d, "btnOK").PerformClick();
+				if (!closed)
+					Field<ButtonX>(d, "btnCancel").PerformClick();
+			});
+			typeof(FrmParent).GetMethod("btnNetworkSettings_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(parent, new object[] { null, EventArgs.Empty });
+
+			Assert.True(closed, "OK was refused after the defaults were restored");
+			Assert.Equal(SystemWrapper.NETWORKID_DEFAULT, system.SW.NetworkID);
+		}
+
+		[Fact]
 		public void DISettingsOkEditsThatInput()
 		{
 			Oblaria node = AddClean(nodeType.Endnode);
@@ -196,11 +270,15 @@ namespace MelbeZo.Tests
 			WhenShown<DIChannelSettings>(d =>
 			{
 				Field<CheckBoxX>(d, "rbOutputInverted").Checked = true;
+				// An empty multiplier keeps the stored one and the alarm is still saved
+				Field<DaldaRia.MaskedTextbox>(d, "tbDIEUMultiplier").Text = "";
+				Field<CheckBoxX>(d, "cbEnableAlarmReporting").Checked = true;
 				Field<ButtonX>(d, "btnOK").PerformClick();
 			});
 			Click("btnDISettings_Click", system.btnDI2Settings);
 
 			Assert.False(node.WrapperDICh2.Output);
+			Assert.True(node.WrapperDICh2.AlarmReporting);
 			Assert.True(node.WrapperDICh1.Output);
 			Assert.True(system.IsDirty);
 		}

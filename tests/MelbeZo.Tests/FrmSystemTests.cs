@@ -99,11 +99,17 @@ namespace MelbeZo.Tests
 
 			system.Save();
 			Assert.Equal("h5", system.Text);
+
+			// Each save lets the next temperature channel edit mark the system again
+			system.CurrentOblaria.TempCh7.AlarmReporting = true;
+			system.Save();
+			system.CurrentOblaria.TempCh7.AlarmReporting = false;
+			Assert.True(system.IsDirty);
 			system.Dispose();
 		}
 
 		// Presses the named button of the next message box.
-		private static void Answer(string button)
+		internal static void Answer(string button)
 		{
 			Timer timer = new Timer { Interval = 50 };
 			timer.Tick += (s, e) =>

@@ -1,9 +1,12 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.Zip;
 using Xunit;
 
@@ -65,6 +68,32 @@ namespace MelbeZo.Tests
 				equalServer.Kill();
 				File.Delete(local);
 			}
+		}
+
+		[Fact]
+		public void FailedDownloadPutsTheOldHelpBack()
+		{
+			FrmParent parent = new FrmParent();
+			string help = Path.Combine(Path.GetTempPath(), "help_" + Guid.NewGuid().ToString("N"), "Help");
+			Directory.CreateDirectory(help);
+			File.WriteAllText(Path.Combine(help, "default.htm"), "old");
+			typeof(FrmParent).GetField("helpFolder", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(parent, help);
+			// Nothing listens on this port, so the download fails after the old help was moved aside.
+			HelpUpdate update = new HelpUpdate(parent, "http://127.0.0.1:" + FreePort() + "/OblaRia/Help");
+			bool completed = false;
+			DialogsTests.Field<BackgroundWorker>(update, "backgroundWorker").RunWorkerCompleted += (s, e) => completed = true;
+
+			update.DownloadNewHelp();
+			for (int i = 0; i < 200 && !completed; i++)
+			{
+				Application.DoEvents();
+				Thread.Sleep(50);
+			}
+
+			Assert.True(completed);
+			Assert.Equal("old", File.ReadAllText(Path.Combine(help, "default.htm")));
+			Assert.False(Directory.Exists(help + "Old"));
+			Directory.Delete(Path.GetDirectoryName(help), true);
 		}
 
 		[Fact]
