@@ -21,7 +21,7 @@ build() {
 	if [ ! -f "$SHIM" ] || [ "$HERE/ptyshim.c" -nt "$SHIM" ]; then
 		gcc -shared -fPIC -O2 -o "$SHIM" "$HERE/ptyshim.c" -ldl
 	fi
-	if [ ! -f "$EXE" ] || [ -n "$(find "$HERE/NodeDevice.cs" "$HERE/NodeDevice.csproj" "$HERE/../../002_MelbeZo/src/NodeFrames.cs" -newer "$EXE")" ]; then
+	if [ ! -f "$EXE" ] || [ -n "$(find "$HERE/NodeDevice.cs" "$HERE/NodeDevice.csproj" "$HERE/../../MelbeZo/src/NodeFrames.cs" -newer "$EXE")" ]; then
 		# A build of its own: without the variables a calling dotnet test leaves, and without build
 		# servers that would outlive it.
 		env -u MSBUILD_EXE_PATH -u MSBuildExtensionsPath -u MSBuildSDKsPath -u MSBuildLoadMicrosoftTargetsReadOnly \
