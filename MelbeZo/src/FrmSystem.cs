@@ -22,7 +22,7 @@ namespace MelbeZo
 
 		/// <summary>
 		/// Nodes in one system, coordinator included. Read through an instance by CloneOblaria and
-		/// QueryOblaria, so it is not const. 64 follows the "64 type" coordinator note in IOMap.6.cs.
+		/// QueryOblaria, so it is not const. 64 follows the "64 type" coordinator note in IOMap.Registers.cs.
 		/// </summary>
 		public readonly int MAX_NUM_OBLARIA = 64;
 
