@@ -129,7 +129,7 @@ namespace MelbeZo.Tests
 		{
 			Oblaria source = AddClean(nodeType.Router);
 			source.DescriptionString = "pump house";
-			string path = Path.Combine(Path.GetTempPath(), "h6-" + Guid.NewGuid().ToString("N") + ".wilib");
+			string path = Path.Combine(Path.GetTempPath(), "template_" + Guid.NewGuid().ToString("N") + ".wilib");
 			WhenShown<Form>(d =>
 			{
 				// Mono's save dialog: the empty combo is the file name; Save is the accept button
@@ -319,7 +319,7 @@ namespace MelbeZo.Tests
 			Assert.False(node.SontekWrapper.Stage);
 			Assert.True(system.IsDirty);
 
-			string path = Path.Combine(Path.GetTempPath(), "h6-" + Guid.NewGuid().ToString("N") + ".wsi");
+			string path = Path.Combine(Path.GetTempPath(), "system_" + Guid.NewGuid().ToString("N") + ".wsi");
 			system.FilePath = path;
 			system.Save();
 			FrmSystem reopened = new FrmSystem(parent, false, true);

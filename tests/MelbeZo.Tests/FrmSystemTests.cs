@@ -12,7 +12,7 @@ namespace MelbeZo.Tests
 	public class FrmSystemTests : IDisposable
 	{
 		private readonly FrmParent parent = new FrmParent();
-		private readonly string path = Path.Combine(Path.GetTempPath(), "h5_" + Guid.NewGuid().ToString("N") + ".wsi");
+		private readonly string path = Path.Combine(Path.GetTempPath(), "system_" + Guid.NewGuid().ToString("N") + ".wsi");
 
 		public void Dispose()
 		{
@@ -43,9 +43,9 @@ namespace MelbeZo.Tests
 			system.tbMacAddress.Text = "000003";
 			system.cbAI1.Checked = true;
 			system.FilePath = path;
-			system.FileName = "h5";
+			system.FileName = "plant";
 			system.Save();
-			Assert.Equal("h5", system.Text);
+			Assert.Equal("plant", system.Text);
 
 			FrmSystem opened = new FrmSystem(parent, false, true);
 			opened.IsDirty = false;
@@ -81,7 +81,7 @@ namespace MelbeZo.Tests
 			FrmSystem system = NewSystem();
 			system.AddOblaria(nodeType.Endnode);
 			system.FilePath = path;
-			system.FileName = "h5";
+			system.FileName = "plant";
 			system.Save();
 			Assert.False(system.IsDirty);
 
@@ -94,11 +94,11 @@ namespace MelbeZo.Tests
 
 			system.tbDescription.Text = "edited";
 			Assert.True(system.IsDirty);
-			Assert.Equal("h5*", system.Text);
+			Assert.Equal("plant*", system.Text);
 			Assert.Equal(System.Drawing.Color.Red, system.CurrentOblaria.ListParent.ForeColor);
 
 			system.Save();
-			Assert.Equal("h5", system.Text);
+			Assert.Equal("plant", system.Text);
 
 			// Each save lets the next temperature channel edit mark the system again
 			system.CurrentOblaria.TempCh7.AlarmReporting = true;
@@ -130,7 +130,7 @@ namespace MelbeZo.Tests
 			FrmSystem changed = NewSystem();
 			changed.AddOblaria(nodeType.Endnode);
 			changed.FilePath = path;
-			changed.FileName = "h5";
+			changed.FileName = "plant";
 			changed.Save();
 			byte[] saved = File.ReadAllBytes(path);
 			changed.tbDescription.Text = "edited";
