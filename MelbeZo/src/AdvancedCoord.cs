@@ -231,15 +231,15 @@ namespace MelbeZo
                     cbRSSI.Text = "Report Child Node Statistics";
                     superTooltip1.SetSuperTooltip(cbRSSI, new SuperTooltipInfo("Report Child Node Statistics", "", "Report the statistics of child nodes.  MS byte = # children, LS byte = # other nodes.", null, null, DevComponents.DotNetBar.eTooltipColor.Gray));
                 }
-                cbRSSI.Checked = (bool)this.myParent.ReportRSSI;
-                cbSampleRateDynamic.Checked = (bool)this.myParent.DynamicAdjustSampleRate;
+                cbRSSI.Checked = this.myParent.ReportRSSI;
+                cbSampleRateDynamic.Checked = this.myParent.DynamicAdjustSampleRate;
 
                 // The child-stats box shows only for routers. Otherwise it stays hidden and
                 // unchecked, so OK stores false.
                 if (myParent.ThisNodeType == nodeType.Router)
                 {
                     cbReportChildStats.Visible = true;
-                    cbReportChildStats.Checked = (bool)this.myParent.ChildNodeStats;
+                    cbReportChildStats.Checked = this.myParent.ChildNodeStats;
                 }
 
                 this.integerInputMaxChildren.Value = (int)this.myParent.MaxChildren;

@@ -71,9 +71,9 @@ namespace MelbeZo
             get { return isDirty; }
             // The event fires only when the flag goes from false to true. Clearing it back to
             // false raises nothing.
-            set { if (isDirty != (Boolean)value) 
+            set { if (isDirty != value) 
             { 
-                isDirty = (Boolean)value ;
+                isDirty = value ;
                 if (isDirty && IsDirtyEvent != null) { IsDirtyEvent(this, dirtyEventArgs); }
             } }
         }
@@ -82,87 +82,87 @@ namespace MelbeZo
             get { return analogChannelType; }
             // Every setter marks the object dirty only when the value actually changes, so
             // assigning the current value leaves IsDirty untouched.
-            set { if (analogChannelType != (AIChannelType)value) { analogChannelType = (AIChannelType)value; IsDirty = true; } }
+            set { if (analogChannelType != value) { analogChannelType = value; IsDirty = true; } }
         }
         public bool IsReducedVoltageRange
         {
             get { return isReducedVoltageRange; }
-            set { if (isReducedVoltageRange != (Boolean)value) { isReducedVoltageRange = (Boolean)value; IsDirty = true; } }
+            set { if (isReducedVoltageRange != value) { isReducedVoltageRange = value; IsDirty = true; } }
         }
         public bool IsLowVoltageRange
         {
             get { return isLowVoltageRange; }
-            set { if (isLowVoltageRange != (Boolean)value) { isLowVoltageRange = (Boolean)value; IsDirty = true; } }
+            set { if (isLowVoltageRange != value) { isLowVoltageRange = value; IsDirty = true; } }
         }
         public bool IsRTD
         {
             get { return isRTD; }
-            set { if (isRTD != (Boolean)value) { isRTD = (Boolean)value; IsDirty = true; } }
+            set { if (isRTD != value) { isRTD = value; IsDirty = true; } }
         }
         public bool TempIsF
         {
             get { return tempIsF; }
-            set { if (tempIsF != (Boolean)value) { tempIsF = (Boolean)value; IsDirty = true; } }
+            set { if (tempIsF != value) { tempIsF = value; IsDirty = true; } }
         }
         public float EUA
         {
             get { return euA; }
-            set { if (euA != (float)value) { euA = (float)value; IsDirty = true; } }
+            set { if (euA != value) { euA = value; IsDirty = true; } }
         }
         public float EUB
         {
             get { return euB; }
-            set { if (euB != (float)value) { euB = (float)value; IsDirty = true; } }
+            set { if (euB != value) { euB = value; IsDirty = true; } }
         }
         public ushort Eq
         {
             get { return eq; }
-            set { if (eq != (ushort)value) { eq = (ushort)value; IsDirty = true; } }
+            set { if (eq != value) { eq = value; IsDirty = true; } }
         }
         public float EqVoltLow
         {
             get { return eqVoltLow; }
-            set { if (eqVoltLow != (float)value) { eqVoltLow = (float)value; IsDirty = true; } }
+            set { if (eqVoltLow != value) { eqVoltLow = value; IsDirty = true; } }
         }
         public float EqVoltHigh
         {
             get { return eqVoltHigh; }
-            set { if (eqVoltHigh != (float)value) { eqVoltHigh = (float)value; IsDirty = true; } }
+            set { if (eqVoltHigh != value) { eqVoltHigh = value; IsDirty = true; } }
         }
         public float EqA
         {
             get { return eqA; }
-            set { if (eqA != (float)value) { eqA = (float)value; IsDirty = true; } }
+            set { if (eqA != value) { eqA = value; IsDirty = true; } }
         }
         public float EqB
         {
             get { return eqB; }
-            set { if (eqB != (float)value) { eqB = (float)value; IsDirty = true; } }
+            set { if (eqB != value) { eqB = value; IsDirty = true; } }
         }
         public bool AlarmReporting
         {
             get { return alarmReporting; }
-            set { if (alarmReporting != (Boolean)value) { alarmReporting = (Boolean)value; IsDirty = true; } }
+            set { if (alarmReporting != value) { alarmReporting = value; IsDirty = true; } }
         }
         public float LowAlarmEU
         {
             get { return lowAlarmEU; }
-            set { if (lowAlarmEU != (float)value) { lowAlarmEU = (float)value; IsDirty = true; } }
+            set { if (lowAlarmEU != value) { lowAlarmEU = value; IsDirty = true; } }
         }
         public float HighAlarmEU
         {
             get { return highAlarmEU; }
-            set { if (highAlarmEU != (float)value) { highAlarmEU = (float)value; IsDirty = true; } }
+            set { if (highAlarmEU != value) { highAlarmEU = value; IsDirty = true; } }
         }
         public bool AlarmDynamicHigh
         {
             get { return alarmDynamicHigh; }
-            set { if (alarmDynamicHigh != (Boolean)value) { alarmDynamicHigh = (Boolean)value; IsDirty = true; } }
+            set { if (alarmDynamicHigh != value) { alarmDynamicHigh = value; IsDirty = true; } }
         }
         public bool AlarmDynamicLow
         {
             get { return alarmDynamicLow; }
-            set { if (alarmDynamicLow != (Boolean)value) { alarmDynamicLow = (Boolean)value; IsDirty = true; } }
+            set { if (alarmDynamicLow != value) { alarmDynamicLow = value; IsDirty = true; } }
         }
 
 #endregion
@@ -223,25 +223,25 @@ namespace MelbeZo
             try
             {
                 analogChannelType = (AIChannelType)info.GetValue("analogChannelType", typeof(AIChannelType));
-                isReducedVoltageRange = (Boolean)info.GetBoolean("isReducedVoltageRange");
-                isLowVoltageRange = (Boolean)info.GetBoolean("isLowVoltageRange");
-                isRTD = (Boolean)info.GetBoolean("isRTD");
-                euA = (float)info.GetSingle("euA");
-                euB = (float)info.GetSingle("euB");
+                isReducedVoltageRange = info.GetBoolean("isReducedVoltageRange");
+                isLowVoltageRange = info.GetBoolean("isLowVoltageRange");
+                isRTD = info.GetBoolean("isRTD");
+                euA = info.GetSingle("euA");
+                euB = info.GetSingle("euB");
                 eq = info.GetUInt16("eq");
-                eqA = (float)info.GetSingle("eqA");
-                eqB = (float)info.GetSingle("eqB");
-                eqVoltLow = (float)info.GetSingle("eqVoltLow");
-                eqVoltHigh = (float)info.GetSingle("eqVoltHigh");
-                alarmReporting = (Boolean)info.GetBoolean("alarmReporting");
-                lowAlarmEU = (float)info.GetSingle("lowAlarmEU");
-                highAlarmEU = (float)info.GetSingle("highAlarmEU");
-                alarmDynamicHigh = (Boolean)info.GetBoolean("alarmDynamicHigh");
-                alarmDynamicLow = (Boolean)info.GetBoolean("alarmDynamicLow");
+                eqA = info.GetSingle("eqA");
+                eqB = info.GetSingle("eqB");
+                eqVoltLow = info.GetSingle("eqVoltLow");
+                eqVoltHigh = info.GetSingle("eqVoltHigh");
+                alarmReporting = info.GetBoolean("alarmReporting");
+                lowAlarmEU = info.GetSingle("lowAlarmEU");
+                highAlarmEU = info.GetSingle("highAlarmEU");
+                alarmDynamicHigh = info.GetBoolean("alarmDynamicHigh");
+                alarmDynamicLow = info.GetBoolean("alarmDynamicLow");
                 // Files that have no "tempIsF" entry still load, and treat temperature as Celsius.
                 try
                 {
-                    tempIsF = (Boolean)info.GetBoolean("tempIsF");
+                    tempIsF = info.GetBoolean("tempIsF");
                 }
                 catch
                 {

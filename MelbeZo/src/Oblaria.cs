@@ -3192,7 +3192,7 @@ namespace MelbeZo
 				// Two registers for the two status words, which are always sent. For example, with
 				// ch2 Integer, ch7 float, reportRSSI on and no alarms, the count is 2 + 1 + 2 + 1
 				// = 6 registers and there are 25 names.
-				UInt16 count = (UInt16)(2);
+				UInt16 count = 2;
 
 				//Always included
 				rtdName.Add("DI1");

@@ -75,7 +75,7 @@ namespace MelbeZo
 
             Random rnd = new Random();
             networkID = (UInt32)rnd.Next(Int32.MaxValue);
-            panID = (UInt16)rnd.Next(((ushort)UInt16.MaxValue));
+            panID = (UInt16)rnd.Next(UInt16.MaxValue);
         }
 
         public String Version_Gui
