@@ -129,9 +129,7 @@ namespace DaldaRia
             // selection and dragging.
             foreach (ModbusRegisterItem item in MyControl.RegisterItems)
             {
-                Rectangle l_rc = item.Bounds;
-
-                if (l_rc.Contains(point))
+                if (item.Bounds.Contains(point))
                     return true;
             }
             return false;

@@ -312,8 +312,7 @@ namespace MelbeZo
             try
             {
                 //Display open file dialog
-                DialogResult tempResult = openFileDialogClone.ShowDialog();
-                if(tempResult == DialogResult.OK)
+                if(openFileDialogClone.ShowDialog() == DialogResult.OK)
                 {
                     if(openFileDialogClone.FileName == "")
                     {
@@ -327,8 +326,7 @@ namespace MelbeZo
                     else
                     {
                         cww = new CloneOblariaWrapper(this);
-                        bool tempResult2 = OpenOblariaTemplate(openFileDialogClone.FileName);
-                        if(!tempResult2)
+                        if(!OpenOblariaTemplate(openFileDialogClone.FileName))
                         {
                             MessageBoxEx.Show("There was an error in opening the OblaRia Template file: " + openFileDialogClone.FileName, "OblaRia Library File Error",
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -564,8 +562,7 @@ namespace MelbeZo
         {
             try
             {
-                DialogResult tempResult = saveFileDialogClone.ShowDialog();
-                if(tempResult == DialogResult.OK)
+                if(saveFileDialogClone.ShowDialog() == DialogResult.OK)
                 {
                     if(saveFileDialogClone.FileName == "")
                     {
