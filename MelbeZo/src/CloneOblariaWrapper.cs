@@ -107,15 +107,15 @@ namespace MelbeZo {
         /// constructor falls back to for files without these keys. Change both together.
         /// </summary>
         private ushort doPulseDuration = 10;
-        private byte maxChildren = 16;
+        private byte maxChildren = Oblaria.MAXCHILDREN_DEFAULT;
         /// <summary>
         /// Defaults to two below MaxChildren. No code here keeps the two related when either one is
         /// set.
         /// </summary>
-        private byte maxSleepingChildren = 14;
-        private byte maxHops = 5;
-        private byte maxFailedPkts = 5;
-        private float endDeviceScanSleep = 2f;
+        private byte maxSleepingChildren = Oblaria.MAXSLEEPINGCHILDERN_DEFAULT;
+        private byte maxHops = Oblaria.MAXHOPS_DEFAULT;
+        private byte maxFailedPkts = Oblaria.MAXFAILEDPKTS_DEFAULT;
+        private float endDeviceScanSleep = Oblaria.ENDDEVICESCANSLEEP_DEFAULT;
         /// <summary>
         /// Stored and saved as text, comma included. Nothing in this class converts it to a number.
         /// </summary>
@@ -123,15 +123,15 @@ namespace MelbeZo {
         private string parity = "None";
         private string stopBits = "1";
         private string dataBits = "8";
-        private ushort intercharacterTimeout = 50;
+        private ushort intercharacterTimeout = Oblaria.CHARACTER_TIMEOUT_DEFAULT;
         /// <summary>
         /// These four defaults are repeated in the Modbus fallback of the loading constructor. Keep
         /// the two in step.
         /// </summary>
-        private ushort modbusSlaveID = 1;
+        private ushort modbusSlaveID = Oblaria.MODBUS_SLAVE_ID;
         private string modbusFuncCode = "4";
-        private ushort modbusFirstRegister = 40001;
-        private ushort modbusNumRegisters = 1;
+        private ushort modbusFirstRegister = Oblaria.MODBUS_FIRST_REGISTER;
+        private ushort modbusNumRegisters = Oblaria.MODBUS_NUM_REGISTERS;
         /// <summary>
         /// Starts empty, so a fresh object has a zero Count and HasModbusRegisters is false.
         /// </summary>
@@ -914,10 +914,10 @@ namespace MelbeZo {
                     // These are the same values as the field initializers, so an older file loads
                     // as a non-Modbus node with one register starting at 40001.
                     modbusSerial = false;
-                    modbusSlaveID = 1;
+                    modbusSlaveID = Oblaria.MODBUS_SLAVE_ID;
                     modbusFuncCode = "4";
-                    modbusFirstRegister = 40001;
-                    modbusNumRegisters = 1;
+                    modbusFirstRegister = Oblaria.MODBUS_FIRST_REGISTER;
+                    modbusNumRegisters = Oblaria.MODBUS_NUM_REGISTERS;
                 }
 
 				// the DO pulse frequency and synchronization triggers - not availble in MelbeZo versions 3 and below

@@ -321,11 +321,11 @@ namespace MelbeZo
                 {
                     // Request frame: four header bytes, then a CRC16 over those four bytes, stored
                     // low byte first.
-                    command[0] = 0; command[1] = 0xA0; command[2] = 6; command[3] = 0;
-                    UInt16 crc = comm.CRC16(command, 4);
+                    command[0] = 0; command[1] = NodeFrames.FUNC_QUERY; command[2] = 6; command[3] = 0;
+                    UInt16 crc = comm.CRC16(command, NodeFrames.HEADER_LENGTH);
                     command[4] = (byte)(crc & 0xFF);
                     command[5] = (byte)((crc >> 8) & 0xFF);
-                    if (!comm.WriteData(command, null, response, 0, 4, acceptUnknown))
+                    if (!comm.WriteData(command, null, response, 0, NodeFrames.HEADER_LENGTH, acceptUnknown))
                     {
                         comm.ClosePort();
                         mainLabel = "There was an error communicating with the OblaRia: " + comm.ErrorMessage;
