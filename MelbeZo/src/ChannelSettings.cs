@@ -1228,26 +1228,26 @@ namespace MelbeZo
             try
             {
                 //Help file path
-                string filenName = "\\default.htm";
+                string fileName = "\\default.htm";
                 // These are separate ifs, and default.htm is used when no tab matches. The leading
                 // backslash is there because the name is appended directly to HelpFolder.
                 if (this.tabControl.SelectedTab == tabItemGeneral)
                 {
-                    filenName = "\\ai_channel_settings_-_general.htm";
+                    fileName = "\\ai_channel_settings_-_general.htm";
                 }//end if
                 if (this.tabControl.SelectedTab == tabItemEquations)
                 {
-                    filenName = "\\ai_channel_settings_-_equations.htm";
+                    fileName = "\\ai_channel_settings_-_equations.htm";
                 }//end if
                 if (this.tabControl.SelectedTab == tabItemAlarms)
                 {
-                    filenName = "\\ai_channel_settings_-_alarms.htm";
+                    fileName = "\\ai_channel_settings_-_alarms.htm";
                 }//end if
 
                 //open the help page
                 Help frm = new Help(myWrapper.MyParent.MyParent.MyParent,
                     myWrapper.MyParent.MyParent.MyParent.HelpFolder +
-                    filenName);
+                    fileName);
                 frm.Show();
 
 

@@ -255,9 +255,9 @@ namespace MelbeZo
         {
             try
             {
-                foreach (FrmSystem bar in this.MdiChildren)
+                foreach (FrmSystem systemWindow in this.MdiChildren)
                 {
-                    bar.EnableToolTipsVisible(enable);
+                    systemWindow.EnableToolTipsVisible(enable);
                 }
             }
             catch (Exception ex)

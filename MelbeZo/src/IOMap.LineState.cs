@@ -171,12 +171,12 @@ namespace MelbeZo
         {
             try
             {
-                ushort numer = 0;
+                ushort count = 0;
                 // Line n fills array entry n-1, so after a normal return the entries 0 to count-1
                 // hold the current lines.
                 if (this.LineComplete(1))
                 {
-                    numer = (ushort)(numer + 1);
+                    count = (ushort)(count + 1);
                     // The displayed Text of each combo is stored, not its SelectedIndex, so these
                     // arrays hold the names of the choices.
                     this.controlOblaria[0] = this.comboControlOblaria1.Text;
@@ -189,11 +189,11 @@ namespace MelbeZo
                 }
                 else
                 {
-                    return numer;
+                    return count;
                 }
                 if (this.LineComplete(2))
                 {
-                    numer = (ushort)(numer + 1);
+                    count = (ushort)(count + 1);
                     this.controlOblaria[1] = this.comboControlOblaria2.Text;
                     this.controlStatus[1] = this.comboControlStatus2.Text;
                     this.bitClear[1] = this.cbBitClear2.Checked;
@@ -204,11 +204,11 @@ namespace MelbeZo
                 }
                 else
                 {
-                    return numer;
+                    return count;
                 }
                 if (this.LineComplete(3))
                 {
-                    numer = (ushort)(numer + 1);
+                    count = (ushort)(count + 1);
                     this.controlOblaria[2] = this.comboControlOblaria3.Text;
                     this.controlStatus[2] = this.comboControlStatus3.Text;
                     this.bitClear[2] = this.cbBitClear3.Checked;
@@ -219,11 +219,11 @@ namespace MelbeZo
                 }
                 else
                 {
-                    return numer;
+                    return count;
                 }
                 if (this.LineComplete(4))
                 {
-                    numer = (ushort)(numer + 1);
+                    count = (ushort)(count + 1);
                     this.controlOblaria[3] = this.comboControlOblaria4.Text;
                     this.controlStatus[3] = this.comboControlStatus4.Text;
                     this.bitClear[3] = this.cbBitClear4.Checked;
@@ -234,11 +234,11 @@ namespace MelbeZo
                 }
                 else
                 {
-                    return numer;
+                    return count;
                 }
                 if (this.LineComplete(5))
                 {
-                    numer = (ushort)(numer + 1);
+                    count = (ushort)(count + 1);
                     this.controlOblaria[4] = this.comboControlOblaria5.Text;
                     this.controlStatus[4] = this.comboControlStatus5.Text;
                     this.bitClear[4] = this.cbBitClear5.Checked;
@@ -249,11 +249,11 @@ namespace MelbeZo
                 }
                 else
                 {
-                    return numer;
+                    return count;
                 }
                 if (this.LineComplete(6))
                 {
-                    numer = (ushort)(numer + 1);
+                    count = (ushort)(count + 1);
                     this.controlOblaria[5] = this.comboControlOblaria6.Text;
                     this.controlStatus[5] = this.comboControlStatus6.Text;
                     this.bitClear[5] = this.cbBitClear6.Checked;
@@ -264,11 +264,11 @@ namespace MelbeZo
                 }
                 else
                 {
-                    return numer;
+                    return count;
                 }
                 if (this.LineComplete(7))
                 {
-                    numer = (ushort)(numer + 1);
+                    count = (ushort)(count + 1);
                     this.controlOblaria[6] = this.comboControlOblaria7.Text;
                     this.controlStatus[6] = this.comboControlStatus7.Text;
                     this.bitClear[6] = this.cbBitClear7.Checked;
@@ -279,11 +279,11 @@ namespace MelbeZo
                 }
                 else
                 {
-                    return numer;
+                    return count;
                 }
                 if (this.LineComplete(8))
                 {
-                    numer = (ushort)(numer + 1);
+                    count = (ushort)(count + 1);
                     this.controlOblaria[7] = this.comboControlOblaria8.Text;
                     this.controlStatus[7] = this.comboControlStatus8.Text;
                     this.bitClear[7] = this.cbBitClear8.Checked;
@@ -294,11 +294,11 @@ namespace MelbeZo
                 }
                 else
                 {
-                    return numer;
+                    return count;
                 }
                 if (this.LineComplete(9))
                 {
-                    numer = (ushort)(numer + 1);
+                    count = (ushort)(count + 1);
                     this.controlOblaria[8] = this.comboControlOblaria9.Text;
                     this.controlStatus[8] = this.comboControlStatus9.Text;
                     this.bitClear[8] = this.cbBitClear9.Checked;
@@ -309,11 +309,11 @@ namespace MelbeZo
                 }
                 else
                 {
-                    return numer;
+                    return count;
                 }
                 if (this.LineComplete(10))
                 {
-                    numer = (ushort)(numer + 1);
+                    count = (ushort)(count + 1);
                     this.controlOblaria[9] = this.comboControlOblaria10.Text;
                     this.controlStatus[9] = this.comboControlStatus10.Text;
                     this.bitClear[9] = this.cbBitClear10.Checked;
@@ -324,9 +324,9 @@ namespace MelbeZo
                 }
                 else
                 {
-                    return numer;
+                    return count;
                 }
-                return numer;
+                return count;
             }
             catch (Exception exception)
             {
@@ -531,57 +531,57 @@ namespace MelbeZo
                 }
                 if (this.LineComplete(2) && (this.comboOutputOblaria2.SelectedIndex != -1))
                 {
-                    byte[] buffer3 = BitConverter.GetBytes((ushort)this.comboOutputOblaria2.SelectedIndex);
-                    Array.Reverse(buffer3);
-                    buffer3.CopyTo(buffer, 2);
+                    byte[] bytes = BitConverter.GetBytes((ushort)this.comboOutputOblaria2.SelectedIndex);
+                    Array.Reverse(bytes);
+                    bytes.CopyTo(buffer, 2);
                 }
                 if (this.LineComplete(3) && (this.comboOutputOblaria3.SelectedIndex != -1))
                 {
-                    byte[] buffer4 = BitConverter.GetBytes((ushort)this.comboOutputOblaria3.SelectedIndex);
-                    Array.Reverse(buffer4);
-                    buffer4.CopyTo(buffer, 4);
+                    byte[] bytes = BitConverter.GetBytes((ushort)this.comboOutputOblaria3.SelectedIndex);
+                    Array.Reverse(bytes);
+                    bytes.CopyTo(buffer, 4);
                 }
                 if (this.LineComplete(4) && (this.comboOutputOblaria4.SelectedIndex != -1))
                 {
-                    byte[] buffer5 = BitConverter.GetBytes((ushort)this.comboOutputOblaria4.SelectedIndex);
-                    Array.Reverse(buffer5);
-                    buffer5.CopyTo(buffer, 6);
+                    byte[] bytes = BitConverter.GetBytes((ushort)this.comboOutputOblaria4.SelectedIndex);
+                    Array.Reverse(bytes);
+                    bytes.CopyTo(buffer, 6);
                 }
                 if (this.LineComplete(5) && (this.comboOutputOblaria5.SelectedIndex != -1))
                 {
-                    byte[] buffer6 = BitConverter.GetBytes((ushort)this.comboOutputOblaria5.SelectedIndex);
-                    Array.Reverse(buffer6);
-                    buffer6.CopyTo(buffer, 8);
+                    byte[] bytes = BitConverter.GetBytes((ushort)this.comboOutputOblaria5.SelectedIndex);
+                    Array.Reverse(bytes);
+                    bytes.CopyTo(buffer, 8);
                 }
                 if (this.LineComplete(6) && (this.comboOutputOblaria6.SelectedIndex != -1))
                 {
-                    byte[] buffer7 = BitConverter.GetBytes((ushort)this.comboOutputOblaria6.SelectedIndex);
-                    Array.Reverse(buffer7);
-                    buffer7.CopyTo(buffer, 10);
+                    byte[] bytes = BitConverter.GetBytes((ushort)this.comboOutputOblaria6.SelectedIndex);
+                    Array.Reverse(bytes);
+                    bytes.CopyTo(buffer, 10);
                 }
                 if (this.LineComplete(7) && (this.comboOutputOblaria7.SelectedIndex != -1))
                 {
-                    byte[] buffer8 = BitConverter.GetBytes((ushort)this.comboOutputOblaria7.SelectedIndex);
-                    Array.Reverse(buffer8);
-                    buffer8.CopyTo(buffer, 12);
+                    byte[] bytes = BitConverter.GetBytes((ushort)this.comboOutputOblaria7.SelectedIndex);
+                    Array.Reverse(bytes);
+                    bytes.CopyTo(buffer, 12);
                 }
                 if (this.LineComplete(8) && (this.comboOutputOblaria8.SelectedIndex != -1))
                 {
-                    byte[] buffer9 = BitConverter.GetBytes((ushort)this.comboOutputOblaria8.SelectedIndex);
-                    Array.Reverse(buffer9);
-                    buffer9.CopyTo(buffer, 14);
+                    byte[] bytes = BitConverter.GetBytes((ushort)this.comboOutputOblaria8.SelectedIndex);
+                    Array.Reverse(bytes);
+                    bytes.CopyTo(buffer, 14);
                 }
                 if (this.LineComplete(9) && (this.comboOutputOblaria9.SelectedIndex != -1))
                 {
-                    byte[] buffer10 = BitConverter.GetBytes((ushort)this.comboOutputOblaria9.SelectedIndex);
-                    Array.Reverse(buffer10);
-                    buffer10.CopyTo(buffer, 0x10);
+                    byte[] bytes = BitConverter.GetBytes((ushort)this.comboOutputOblaria9.SelectedIndex);
+                    Array.Reverse(bytes);
+                    bytes.CopyTo(buffer, 0x10);
                 }
                 if (this.LineComplete(10) && (this.comboOutputOblaria10.SelectedIndex != -1))
                 {
-                    byte[] buffer11 = BitConverter.GetBytes((ushort)this.comboOutputOblaria10.SelectedIndex);
-                    Array.Reverse(buffer11);
-                    buffer11.CopyTo(buffer, 0x12);
+                    byte[] bytes = BitConverter.GetBytes((ushort)this.comboOutputOblaria10.SelectedIndex);
+                    Array.Reverse(bytes);
+                    bytes.CopyTo(buffer, 0x12);
                 }
                 return buffer;
             }

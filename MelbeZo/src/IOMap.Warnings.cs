@@ -512,22 +512,22 @@ namespace MelbeZo
                 tempArray20.CopyTo(ioMapDefinition, 8);
 
                 // Bit Registers
-                byte[] tempArray10 = new byte[20];
+                byte[] tempRegisters = new byte[20];
                 // Arrays are reference types, so anything InputBitRegisters writes into
                 // ControlByte is still there when GenerateShifts reads it. The same holds for
                 // OutputByte, which is why the shifts must be generated after both register calls.
                 byte[] ControlByte = new byte[10];
-                tempArray10 = InputBitRegisters(ControlByte);
+                tempRegisters = InputBitRegisters(ControlByte);
                 // The input bit registers take offsets 28 to 47. The block's size comes from the
                 // returned array, not from the 20-byte allocation above. A longer return would
                 // overwrite the output block, and one that runs past the end of ioMapDefinition
                 // makes CopyTo throw ArgumentException.
-                tempArray10.CopyTo(ioMapDefinition, 28);
+                tempRegisters.CopyTo(ioMapDefinition, 28);
                 byte[] OutputByte = new byte[10];
-                tempArray10 = OutputBitRegisters(OutputByte);
+                tempRegisters = OutputBitRegisters(OutputByte);
                 // The output bit registers take offsets 48 to 67, directly after the input
                 // registers.
-                tempArray10.CopyTo(ioMapDefinition, 48);
+                tempRegisters.CopyTo(ioMapDefinition, 48);
 
                 // Shifts
                 byte[] tempShifts = new byte[2];
@@ -551,16 +551,16 @@ namespace MelbeZo
         /// Items are appended without clearing first, so running this again on the same combo adds
         /// every alias a second time.
         /// </summary>
-        private void LoadComboOblariaList(ComboBoxEx sender)
+        private void LoadComboOblariaList(ComboBoxEx combo)
         {
             try
             {
                 // The coordinator is always item 0, and the devices follow in OblariaCollection
                 // order. A stored alias therefore selects by position in this order, and the
                 // selected index shifts if the collection order changes.
-                sender.Items.Add(myParent.SW.Coordinator.AliasString);
-                foreach (Oblaria sim in myParent.SW.OblariaCollection)
-                    sender.Items.Add(sim.AliasString);
+                combo.Items.Add(myParent.SW.Coordinator.AliasString);
+                foreach (Oblaria device in myParent.SW.OblariaCollection)
+                    combo.Items.Add(device.AliasString);
             }
             catch (Exception ex)
             {
@@ -573,12 +573,12 @@ namespace MelbeZo
         /// Each string is added in list order, so an item's index matches its position in
         /// ItemString. An empty list leaves the combo unchanged.
         /// </summary>
-        private void LoadComboStringList(ComboBoxEx Sender, List<string> ItemString)
+        private void LoadComboStringList(ComboBoxEx combo, List<string> ItemString)
         {
             try
             {
-                foreach (string Cond in ItemString)
-                    Sender.Items.Add(Cond);
+                foreach (string item in ItemString)
+                    combo.Items.Add(item);
             }
             catch (Exception ex)
             {
