@@ -381,8 +381,8 @@ namespace MelbeZo
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Advanced OblaRia Settings";
-            this.Load += new System.EventHandler(this.AdvancedEnd_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.AdvancedEnd_FormClosing);
+            this.Load += new System.EventHandler(this.AdvancedCoord_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.AdvancedCoord_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.integerInputMaxFailedPkts)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.integerInputMaxHops)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.integerInputMaxSleepChildren)).EndInit();

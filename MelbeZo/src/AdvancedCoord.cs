@@ -77,7 +77,7 @@ namespace MelbeZo
 
         #region Methods
 
-        private void AdvancedEnd_Load(object sender, EventArgs e)
+        private void AdvancedCoord_Load(object sender, EventArgs e)
         {
             try
             {
@@ -99,7 +99,7 @@ namespace MelbeZo
             }
         }
 
-        private void AdvancedEnd_FormClosing(object sender, FormClosingEventArgs e)
+        private void AdvancedCoord_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {

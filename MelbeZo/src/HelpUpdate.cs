@@ -144,7 +144,6 @@ namespace MelbeZo
         {
             try
             {
-                string tempURI = (string)e.Argument;
                 DownloadNewHelp(backgroundWorker);
                 Extract( myParent.HelpFolder + ".zip", Path.GetDirectoryName(myParent.HelpFolder) );
                 if (Directory.Exists(myParent.HelpFolder) && Directory.Exists(myParent.HelpFolder + "Old"))

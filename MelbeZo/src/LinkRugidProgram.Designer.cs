@@ -141,7 +141,7 @@ namespace MelbeZo
             this.superTooltip1.SetSuperTooltip(this.rbR3, new DevComponents.DotNetBar.SuperTooltipInfo("Rugid Type - RUG3", "", "Link this OblaRia system to an existing RUG3 program to auto-generate the receive array in the RUG3.", null, null, DevComponents.DotNetBar.eTooltipColor.Gray));
             this.rbR3.TabIndex = 2;
             this.rbR3.Text = "RUG3";
-            this.rbR3.CheckedChanged += new System.EventHandler(this.cbR3_CheckedChanged);
+            this.rbR3.CheckedChanged += new System.EventHandler(this.rbR3_CheckedChanged);
             // 
             // rbR5R9
             // 
@@ -154,7 +154,7 @@ namespace MelbeZo
             this.superTooltip1.SetSuperTooltip(this.rbR5R9, new DevComponents.DotNetBar.SuperTooltipInfo("Rugid Type - RUG5/RUG9", "", "Link this OblaRia system to an existing RUG5 or RUG9 program to auto-generate the receive array in the RUG5 or RUG9.", null, null, DevComponents.DotNetBar.eTooltipColor.Gray));
             this.rbR5R9.TabIndex = 3;
             this.rbR5R9.Text = "RUG5/RUG9";
-            this.rbR5R9.CheckedChanged += new System.EventHandler(this.cbR5R9_CheckedChanged);
+            this.rbR5R9.CheckedChanged += new System.EventHandler(this.rbR5R9_CheckedChanged);
             // 
             // lblUnitType
             // 

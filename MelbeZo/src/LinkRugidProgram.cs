@@ -159,7 +159,7 @@ namespace MelbeZo
         /// <summary>
         /// If the user checks the RUG3 option the board number field is disabled.
         /// </summary>
-        private void cbR3_CheckedChanged(object sender, EventArgs e)
+        private void rbR3_CheckedChanged(object sender, EventArgs e)
         {
             try
             {
@@ -175,14 +175,14 @@ namespace MelbeZo
             catch (Exception ex)
             {
                 myParent.MyParent.ExceptionHappened = true;
-                log.Error("cbR3_CheckedChanged: " + ex.ToString());
+                log.Error("rbR3_CheckedChanged: " + ex.ToString());
             }
         }
         /// <summary>
         /// If the user checks the RU5 or RU9 option the board number field is made
         /// viewable.
         /// </summary>
-        private void cbR5R9_CheckedChanged(object sender, EventArgs e)
+        private void rbR5R9_CheckedChanged(object sender, EventArgs e)
         {
             try
             {
@@ -196,7 +196,7 @@ namespace MelbeZo
             catch (Exception ex)
             {
                 myParent.MyParent.ExceptionHappened = true;
-                log.Error("cbR5R9_CheckedChanged: " + ex.ToString());
+                log.Error("rbR5R9_CheckedChanged: " + ex.ToString());
             }
         }
         /// <summary>

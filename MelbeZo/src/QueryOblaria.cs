@@ -375,25 +375,25 @@ namespace MelbeZo
                 comm.ClosePort();
                 // This catch runs on the worker thread, so UI state is changed through Invoke. It
                 // resets the parent's cursor, not this dialog's.
-                MethodInvoker methodInvokerDelegate3 = delegate()
+                MethodInvoker resetCursor = delegate()
                 {
                     myParent.Cursor = Cursors.Default;
                 };
                 if (this.InvokeRequired)
                 {
-                    this.Invoke(methodInvokerDelegate3);
+                    this.Invoke(resetCursor);
                 }
                 else
                 {
                     myParent.Cursor = Cursors.Default;
                 }
-                MethodInvoker methodInvokerDelegate4 = delegate()
+                MethodInvoker flagException = delegate()
                 {
                     myParent.MyParent.ExceptionHappened = true;
                 };
                 if (this.InvokeRequired)
                 {
-                    this.Invoke(methodInvokerDelegate4);
+                    this.Invoke(flagException);
                 }
                 else
                 {
