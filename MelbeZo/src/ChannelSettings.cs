@@ -714,9 +714,9 @@ namespace MelbeZo
             catch (Exception ex)
             {
                 myWrapper.MyParent.MyParent.MyParent.ExceptionHappened = true;
-                ChannelSettings.log.Error("rbCurrent_CheckedChanged: " + ex.ToString());
+                ChannelSettings.log.Error("rbCP_CheckedChanged: " + ex.ToString());
             }
-        }//end rbCurrent_CheckedChanged
+        }//end rbCP_CheckedChanged
 
         private void rbRTD_CheckedChanged(object sender, System.EventArgs e)
         {

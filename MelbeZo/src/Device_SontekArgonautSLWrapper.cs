@@ -618,7 +618,7 @@ namespace MelbeZo
                 // The failure is reported to the top-level owner through three parent levels, and
                 // null is returned, so callers must check the result before using it.
                 this.MyParent.MyParent.MyParent.ExceptionHappened = true;
-                log.Error("DIChannelSettingsWrapper: " + e.ToString());
+                log.Error("Clone: " + e.ToString());
                 return null;
             }
         }

@@ -766,7 +766,7 @@ namespace MelbeZo
 			catch(Exception ex)
 			{
 				this.exceptionHappened = true;
-				log.Error("btnSaveAs_Click: " + ex.ToString());
+				log.Error("btnSaveAsCopy_Click: " + ex.ToString());
 			}
 		}
 

@@ -218,7 +218,7 @@ namespace MelbeZo
                 catch (Exception exc)
                 {
                     myParent.ExceptionHappened = true;
-                    log.Error("comboCondition2_SelectedIndexChanged: " + exc.ToString());
+                    log.Error("comboOutputOblaria3_SelectedIndexChanged: " + exc.ToString());
                 }
             }
             catch (Exception exc)

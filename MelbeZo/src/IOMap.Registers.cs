@@ -1269,7 +1269,7 @@ namespace MelbeZo
             catch (Exception ex)
             {
                 myParent.ExceptionHappened = true;
-                log.Error("DetermineInputRegNum: " + ex.ToString());
+                log.Error("DetermineOutputRegNum: " + ex.ToString());
                 return RegNum;
             }
         }

@@ -565,7 +565,7 @@ namespace MelbeZo
             catch (Exception ex)
             {
                 myParent.ExceptionHappened = true;
-                log.Error("LoadComboWOblariaList: " + ex.ToString());
+                log.Error("LoadComboOblariaList: " + ex.ToString());
             }
         }
 

@@ -3747,7 +3747,7 @@ namespace MelbeZo
 			catch (Exception ex)
 			{
 				myParent.MyParent.ExceptionHappened = true;
-				log.Error("Statuses: " + ex.ToString());
+				log.Error("OutputStatuses: " + ex.ToString());
 				return null;
 			}
 		}
@@ -5363,7 +5363,7 @@ namespace MelbeZo
 			catch (Exception ex)
 			{
 				myParent.MyParent.ExceptionHappened = true;
-				log.Error("HandleAI4AlarmLowDynamicColor: " + ex.ToString());
+				log.Error("HandleTempAlarmLowDynamicColor: " + ex.ToString());
 			}
 		}
 
@@ -5434,7 +5434,7 @@ namespace MelbeZo
 			catch (Exception ex)
 			{
 				myParent.MyParent.ExceptionHappened = true;
-				log.Error("HandleAI4AlarmHighDynamicColor: " + ex.ToString());
+				log.Error("HandleTempAlarmHighDynamicColor: " + ex.ToString());
 			}
 		}
 
