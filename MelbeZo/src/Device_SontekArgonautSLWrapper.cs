@@ -162,19 +162,9 @@ namespace MelbeZo
             get { return sampleNumber; }
             set
             {
-                int index = byteLocation.IndexOf(s_ByteLocation[0]);
-                if (value && index < 0)
-                {
-                    // Index 0 belongs to the sample number. Each selection property uses its own
-                    // fixed index into the offset tables.
-                    byteLocation.Add(s_ByteLocation[0]);
-                    numBytes.Add(s_NumBytes[0]);
-                }
-                else if (!value && index >= 0)
-                {
-                    byteLocation.RemoveAt(index);
-                    numBytes.RemoveAt(index);
-                }
+                // Index 0 belongs to the sample number. Each selection property uses its own
+                // fixed index into the offset tables.
+                SetSelected(0, value);
                 // The settings are marked dirty only when the selection actually changes, so
                 // assigning the current value leaves IsDirty untouched.
                 if (sampleNumber != value)
@@ -190,18 +180,8 @@ namespace MelbeZo
             get { return sampleTime; }
             set
             {
-                int index = byteLocation.IndexOf(s_ByteLocation[1]);
-                if (value && index < 0)
-                {
-                    // Index 1 belongs to the sample time.
-                    byteLocation.Add(s_ByteLocation[1]);
-                    numBytes.Add(s_NumBytes[1]);
-                }
-                else if (!value && index >= 0)
-                {
-                    byteLocation.RemoveAt(index);
-                    numBytes.RemoveAt(index);
-                }
+                // Index 1 belongs to the sample time.
+                SetSelected(1, value);
                 if (sampleTime != value)
                 {
                     sampleTime = value;
@@ -215,18 +195,8 @@ namespace MelbeZo
             get { return xVelocity; }
             set
             {
-                int index = byteLocation.IndexOf(s_ByteLocation[2]);
-                if (value && index < 0)
-                {
-                    // Index 2 belongs to the X velocity.
-                    byteLocation.Add(s_ByteLocation[2]);
-                    numBytes.Add(s_NumBytes[2]);
-                }
-                else if (!value && index >= 0)
-                {
-                    byteLocation.RemoveAt(index);
-                    numBytes.RemoveAt(index);
-                }
+                // Index 2 belongs to the X velocity.
+                SetSelected(2, value);
                 if (xVelocity != value)
                 {
                     xVelocity = value;
@@ -240,17 +210,7 @@ namespace MelbeZo
             get { return stage; }
             set
             {
-                int index = byteLocation.IndexOf(s_ByteLocation[3]);
-                if (value && index < 0)
-                {
-                    byteLocation.Add(s_ByteLocation[3]);
-                    numBytes.Add(s_NumBytes[3]);
-                }
-                else if (!value && index >= 0)
-                {
-                    byteLocation.RemoveAt(index);
-                    numBytes.RemoveAt(index);
-                }
+                SetSelected(3, value);
                 if (stage != value)
                 {
                     stage = value;
@@ -264,17 +224,7 @@ namespace MelbeZo
             get { return flowRate; }
             set
             {
-                int index = byteLocation.IndexOf(s_ByteLocation[4]);
-                if (value && index < 0)
-                {
-                    byteLocation.Add(s_ByteLocation[4]);
-                    numBytes.Add(s_NumBytes[4]);
-                }
-                else if (!value && index >= 0)
-                {
-                    byteLocation.RemoveAt(index);
-                    numBytes.RemoveAt(index);
-                }
+                SetSelected(4, value);
                 if (flowRate != value)
                 {
                     flowRate = value;
@@ -288,17 +238,7 @@ namespace MelbeZo
             get { return totalVolume; }
             set
             {
-                int index = byteLocation.IndexOf(s_ByteLocation[5]);
-                if (value && index < 0)
-                {
-                    byteLocation.Add(s_ByteLocation[5]);
-                    numBytes.Add(s_NumBytes[5]);
-                }
-                else if (!value && index >= 0)
-                {
-                    byteLocation.RemoveAt(index);
-                    numBytes.RemoveAt(index);
-                }
+                SetSelected(5, value);
                 if (totalVolume != value)
                 {
                     totalVolume = value;
@@ -312,17 +252,7 @@ namespace MelbeZo
             get { return flowArea; }
             set
             {
-                int index = byteLocation.IndexOf(s_ByteLocation[6]);
-                if (value && index < 0)
-                {
-                    byteLocation.Add(s_ByteLocation[6]);
-                    numBytes.Add(s_NumBytes[6]);
-                }
-                else if (!value && index >= 0)
-                {
-                    byteLocation.RemoveAt(index);
-                    numBytes.RemoveAt(index);
-                }
+                SetSelected(6, value);
                 if (flowArea != value)
                 {
                     flowArea = value;
@@ -336,17 +266,7 @@ namespace MelbeZo
             get { return meanVelocity; }
             set
             {
-                int index = byteLocation.IndexOf(s_ByteLocation[7]);
-                if (value && index < 0)
-                {
-                    byteLocation.Add(s_ByteLocation[7]);
-                    numBytes.Add(s_NumBytes[7]);
-                }
-                else if (!value && index >= 0)
-                {
-                    byteLocation.RemoveAt(index);
-                    numBytes.RemoveAt(index);
-                }
+                SetSelected(7, value);
                 if (meanVelocity != value)
                 {
                     meanVelocity = value;
@@ -360,17 +280,7 @@ namespace MelbeZo
             get { return yVelocity; }
             set
             {
-                int index = byteLocation.IndexOf(s_ByteLocation[8]);
-                if (value && index < 0)
-                {
-                    byteLocation.Add(s_ByteLocation[8]);
-                    numBytes.Add(s_NumBytes[8]);
-                }
-                else if (!value && index >= 0)
-                {
-                    byteLocation.RemoveAt(index);
-                    numBytes.RemoveAt(index);
-                }
+                SetSelected(8, value);
                 if (yVelocity != value)
                 {
                     yVelocity = value;
@@ -384,17 +294,7 @@ namespace MelbeZo
             get { return temperature; }
             set
             {
-                int index = byteLocation.IndexOf(s_ByteLocation[9]);
-                if (value && index < 0)
-                {
-                    byteLocation.Add(s_ByteLocation[9]);
-                    numBytes.Add(s_NumBytes[9]);
-                }
-                else if (!value && index >= 0)
-                {
-                    byteLocation.RemoveAt(index);
-                    numBytes.RemoveAt(index);
-                }
+                SetSelected(9, value);
                 if (temperature != value)
                 {
                     temperature = value;
@@ -408,17 +308,7 @@ namespace MelbeZo
             get { return pressure; }
             set
             {
-                int index = byteLocation.IndexOf(s_ByteLocation[10]);
-                if (value && index < 0)
-                {
-                    byteLocation.Add(s_ByteLocation[10]);
-                    numBytes.Add(s_NumBytes[10]);
-                }
-                else if (!value && index >= 0)
-                {
-                    byteLocation.RemoveAt(index);
-                    numBytes.RemoveAt(index);
-                }
+                SetSelected(10, value);
                 if (pressure != value)
                 {
                     pressure = value;
@@ -432,17 +322,7 @@ namespace MelbeZo
             get { return argBattVolt; }
             set
             {
-                int index = byteLocation.IndexOf(s_ByteLocation[11]);
-                if (value && index < 0)
-                {
-                    byteLocation.Add(s_ByteLocation[11]);
-                    numBytes.Add(s_NumBytes[11]);
-                }
-                else if (!value && index >= 0)
-                {
-                    byteLocation.RemoveAt(index);
-                    numBytes.RemoveAt(index);
-                }
+                SetSelected(11, value);
                 if (argBattVolt != value)
                 {
                     argBattVolt = value;
@@ -456,17 +336,7 @@ namespace MelbeZo
             get { return recorderSpace; }
             set
             {
-                int index = byteLocation.IndexOf(s_ByteLocation[12]);
-                if (value && index < 0)
-                {
-                    byteLocation.Add(s_ByteLocation[12]);
-                    numBytes.Add(s_NumBytes[12]);
-                }
-                else if (!value && index >= 0)
-                {
-                    byteLocation.RemoveAt(index);
-                    numBytes.RemoveAt(index);
-                }
+                SetSelected(12, value);
                 if (recorderSpace != value)
                 {
                     recorderSpace = value;
@@ -480,17 +350,7 @@ namespace MelbeZo
             get { return cellEnd; }
             set
             {
-                int index = byteLocation.IndexOf(s_ByteLocation[13]);
-                if (value && index < 0)
-                {
-                    byteLocation.Add(s_ByteLocation[13]);
-                    numBytes.Add(s_NumBytes[13]);
-                }
-                else if (!value && index >= 0)
-                {
-                    byteLocation.RemoveAt(index);
-                    numBytes.RemoveAt(index);
-                }
+                SetSelected(13, value);
                 if (cellEnd != value)
                 {
                     cellEnd = value;
@@ -504,17 +364,7 @@ namespace MelbeZo
             get { return snrBeam1; }
             set
             {
-                int index = byteLocation.IndexOf(s_ByteLocation[14]);
-                if (value && index < 0)
-                {
-                    byteLocation.Add(s_ByteLocation[14]);
-                    numBytes.Add(s_NumBytes[14]);
-                }
-                else if (!value && index >= 0)
-                {
-                    byteLocation.RemoveAt(index);
-                    numBytes.RemoveAt(index);
-                }
+                SetSelected(14, value);
                 if (snrBeam1 != value)
                 {
                     snrBeam1 = value;
@@ -528,17 +378,7 @@ namespace MelbeZo
             get { return snrBeam2; }
             set
             {
-                int index = byteLocation.IndexOf(s_ByteLocation[15]);
-                if (value && index < 0)
-                {
-                    byteLocation.Add(s_ByteLocation[15]);
-                    numBytes.Add(s_NumBytes[15]);
-                }
-                else if (!value && index >= 0)
-                {
-                    byteLocation.RemoveAt(index);
-                    numBytes.RemoveAt(index);
-                }
+                SetSelected(15, value);
                 if (snrBeam2 != value)
                 {
                     snrBeam2 = value;
@@ -552,17 +392,7 @@ namespace MelbeZo
             get { return snrBeam3; }
             set
             {
-                int index = byteLocation.IndexOf(s_ByteLocation[16]);
-                if (value && index < 0)
-                {
-                    byteLocation.Add(s_ByteLocation[16]);
-                    numBytes.Add(s_NumBytes[16]);
-                }
-                else if (!value && index >= 0)
-                {
-                    byteLocation.RemoveAt(index);
-                    numBytes.RemoveAt(index);
-                }
+                SetSelected(16, value);
                 if (snrBeam3 != value)
                 {
                     snrBeam3 = value;
@@ -591,6 +421,25 @@ namespace MelbeZo
         #endregion
 
         #region Functions
+
+        /// <summary>
+        /// Keeps the field at Index in the byte lists, once, while it is selected, and takes it out
+        /// when it is not.
+        /// </summary>
+        private void SetSelected(int Index, bool Selected)
+        {
+            int position = byteLocation.IndexOf(s_ByteLocation[Index]);
+            if (Selected && position < 0)
+            {
+                byteLocation.Add(s_ByteLocation[Index]);
+                numBytes.Add(s_NumBytes[Index]);
+            }
+            else if (!Selected && position >= 0)
+            {
+                byteLocation.RemoveAt(position);
+                numBytes.RemoveAt(position);
+            }
+        }
 
         /// <summary>
         /// Creates a deep-copy clone of this object instance.  The byte lists are copied;
