@@ -590,7 +590,7 @@ namespace MelbeZo
 
         /// <summary>
         /// Opens a wilib (oblaria library) file.  It "unflattens" the input bit stream from the
-        /// binary formatter and reconstructs the object graph.
+        /// binary formatter and reconstructs the object graph, of the program's own types only.
         /// All exceptions are caught and logged.
         /// </summary>
         public bool OpenOblariaTemplate(string ThisFilePath)
@@ -601,6 +601,7 @@ namespace MelbeZo
                                     System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
 
                 BinaryFormatter bFormatter = new BinaryFormatter();
+                bFormatter.Binder = new SavedFileBinder();
                 cww = (CloneOblariaWrapper)bFormatter.Deserialize(myStream);
                 cww.MyParent = this;
 

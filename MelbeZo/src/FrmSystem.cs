@@ -223,6 +223,7 @@ namespace MelbeZo
 				try
 				{
 					BinaryFormatter bFormatter = new BinaryFormatter();
+					bFormatter.Binder = new SavedFileBinder();
 					loaded = (SystemWrapper)bFormatter.Deserialize(myStream);
 				}
 				finally
