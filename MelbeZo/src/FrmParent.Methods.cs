@@ -133,10 +133,6 @@ namespace MelbeZo
             try
             {
                 Random r = new Random();
-                // Random.Next(Int32.MaxValue) yields 0 to 2147483646, so the uint cast never
-                // wraps. The new NetworkID is set before the dialog, so it stays on the open
-                // system even if the user cancels.
-                currentSystem.SW.NetworkID = (uint)r.Next(Int32.MaxValue);
 
                 saveFileDialog1.InitialDirectory = projectFolder;
                 
@@ -155,6 +151,10 @@ namespace MelbeZo
                 if (saveFileDialog1.FileName == "")
                     return false;
 
+                // Random.Next(Int32.MaxValue) yields 0 to 2147483646, so the uint cast never
+                // wraps. The new NetworkID is set only once a file is chosen, so a cancelled copy
+                // leaves the open system as it was.
+                currentSystem.SW.NetworkID = (uint)r.Next(Int32.MaxValue);
                 currentSystem.FilePath = saveFileDialog1.FileName;
                 currentSystem.FileName = Path.GetFileNameWithoutExtension(saveFileDialog1.FileName);
                 currentSystem.Save();  //Save to file

@@ -156,6 +156,39 @@ namespace MelbeZo.Tests
 		}
 
 		[Fact]
+		public void SaveCopyAsGivesTheCopyANewNetworkIDAndCancelKeepsTheOpenOne()
+		{
+			FrmSystem system = NewSystem();
+			system.AddOblaria(nodeType.Endnode);
+			system.SW.NetworkID = 0x12345678;
+			system.FilePath = path;
+			system.FileName = "plant";
+			system.Save();
+			typeof(FrmParent).GetField("currentSystem", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(parent, system);
+
+			DialogsTests.WhenShown<Form>(d => d.CancelButton.PerformClick());
+			Assert.False(parent.SaveAsCopy());
+			Assert.Equal(0x12345678u, system.SW.NetworkID);
+			Assert.False(system.IsDirty);
+
+			string copy = Path.Combine(Path.GetTempPath(), "copy_" + Guid.NewGuid().ToString("N") + ".wsi");
+			DialogsTests.WhenShown<Form>(d =>
+			{
+				// Mono's save dialog: the combo holding the offered name is the file name
+				d.Controls.OfType<ComboBox>().First(c => c.Text == "plant").Text = copy;
+				d.AcceptButton.PerformClick();
+			});
+			Assert.True(parent.SaveAsCopy());
+			FrmSystem opened = new FrmSystem(parent, false, true);
+			Assert.True(opened.Open(copy));
+			File.Delete(copy);
+			Assert.NotEqual(0x12345678u, opened.SW.NetworkID);
+			Assert.Equal(opened.SW.NetworkID, system.SW.NetworkID);
+			opened.Dispose();
+			system.Dispose();
+		}
+
+		[Fact]
 		public void NodeTypeRadiosMoveTheNodeToAndFromTheCoordinator()
 		{
 			FrmSystem system = NewSystem();
