@@ -7,7 +7,7 @@ namespace MelbeZo
 {
     /// <summary>
     /// Lets BinaryFormatter build only what a .wsi or .wilib file holds: this program's own types,
-    /// the lists of them and plain values. A file naming any other type is refused, so opening a
+    /// lists of them and of plain values. A file naming any other type is refused, so opening a
     /// shared file cannot make the formatter construct arbitrary objects.
     /// </summary>
     public sealed class SavedFileBinder : SerializationBinder
@@ -24,15 +24,11 @@ namespace MelbeZo
 
         private static bool IsSavedType(Type type)
         {
-            if (type.IsArray)
-            {
-                return IsSavedType(type.GetElementType());
-            }
             if (type.IsGenericType)
             {
                 return type.GetGenericTypeDefinition() == typeof(List<>) && type.GetGenericArguments().All(IsSavedType);
             }
-            return type.Assembly == typeof(SavedFileBinder).Assembly || type.IsPrimitive || type == typeof(string);
+            return type.Assembly == typeof(SavedFileBinder).Assembly || type.IsPrimitive;
         }
     }
 }
